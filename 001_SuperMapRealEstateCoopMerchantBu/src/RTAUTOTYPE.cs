@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using SuperMap.RealEstate.ServiceModel;
+using System.Data;
+using SuperMap.RealEstate.Coop.Merchant.Interface;
+using SuperMap.RealEstate;
+using SuperMap.RealEstate.Business;
+using SuperMap.RealEstate.FrameWork.Business;
+using SuperMap.RealEstate.Coop.Merchant.Model;
+using SuperMap.RealEstate.Coop.Merchant.References;
+using SuperMap.RealEstate.FrameWork.Model;
+using SuperMap.RealEstate.FrameWork.References;
+using SuperMap.RealEstate.FrameWork.Interface;
+using SuperMap.RealEstate.Coop.Merchant.Business.UI;
+
+namespace SuperMap.RealEstate.Coop.Merchant.Business
+{
+    /// <summary>
+    /// 业务逻辑类RTAUTOTYPE 的摘要说明。
+    /// </summary>
+    public class RTAUTOTYPE : References.RTAUTOTYPE
+    {
+        /// <summary>
+        /// These constructors only pass their arguments to the base class. The overloads take an
+        /// outer business model, a transaction, or a data row to load from.
+        /// </summary>
+        public RTAUTOTYPE()
+            : base()
+        {
+        }
+
+        public RTAUTOTYPE(IBusinessModel outer)
+            : base(outer)
+        {
+        }
+
+        public RTAUTOTYPE(Transaction transaction)
+            : base(transaction)
+        {
+        }
+
+        // 初始化数据
+        public RTAUTOTYPE(DataRow dataRow)
+            : base(dataRow)
+        { }
+
+        public RTAUTOTYPE(DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+        }
+
+        public RTAUTOTYPE(DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        {
+        }
+
+        /// <summary>
+        /// 根据查询条件获取结果集
+        /// </summary>
+        /// <param name="whereSQLString">查询条件(不带where)</param>
+        /// <param name="parameters">参数</param>
+        /// <returns></returns>
+        public List<RTAUTOTYPE> FillCollection(string whereSQLString,
+            Dictionary<string, object> Parameters = null)
+        {
+            // The list is empty, never null, when no row matches.
+            List<RTAUTOTYPE> result = new List<RTAUTOTYPE>();
+            // whereSQLString is the condition without the WHERE keyword. Parameters may be left
+            // null.
+            DataTable dt = FillDataTable(whereSQLString, Parameters);
+            foreach (DataRow dr in dt.Rows)
+            {
+                
+                // Each row is loaded with this instance as its outer model, so the new object
+                // shares this one's context.
+                using (RTAUTOTYPE model = new RTAUTOTYPE(dr, this))
+                {
+                    result.Add(model);
+                }
+                
+            }
+            return result;
+        }
+    }
+}

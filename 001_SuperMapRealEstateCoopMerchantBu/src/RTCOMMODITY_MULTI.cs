@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.OracleManager;
+
+namespace SuperMap.RealEstate.Coop.Merchant.Business
+{
+    /// <summary>
+    /// 跨区域销售实体类
+    /// </summary>	
+    [Serializable]
+    public class RTCOMMODITY_MULTI : SuperMap.RealEstate.Coop.Merchant.References.RTCOMMODITY_MULTI
+    {
+        #region 构造函数
+
+
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public RTCOMMODITY_MULTI()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="outer">Debug模式下使用的对象包容器</param>
+        public RTCOMMODITY_MULTI(IBusinessModel outer)
+            : base(outer)
+        {
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="transaction">事务对象</param>
+        public RTCOMMODITY_MULTI(Transaction transaction)
+            : base(transaction)
+        {
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="dataRow">数据行</param>
+        public RTCOMMODITY_MULTI(System.Data.DataRow dataRow)
+            : base(dataRow)
+        {
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="dataRow">数据行</param>
+        /// <param name="outer">Debug模式下使用的对象包容器</param>
+        public RTCOMMODITY_MULTI(System.Data.DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="dataRow">数据行</param>
+        /// <param name="transaction">事务对象</param>
+        public RTCOMMODITY_MULTI(System.Data.DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        {
+        }
+
+        #endregion
+
+
+
+        #region 填充数据表方法
+        /// <summary>
+        /// 通过SQL语句列表返回一个集合
+        /// </summary>
+        /// <param name="whereSQLString"></param>
+        /// <param name="Parameters"></param>
+        /// <returns></returns>
+        public List<RTCOMMODITY_MULTI> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            // Always a new list, so a query with no matching rows gives an empty list rather than
+            // null.
+            List<RTCOMMODITY_MULTI> returnArray = new List<RTCOMMODITY_MULTI>();
+
+            // The where clause is handed on unchanged, so it must be complete SQL and carry its
+            // own WHERE keyword; its values can go in Parameters.
+            DataTable dataTable = base.FillDataTable(whereSQLString, Parameters);
+
+            // Each row becomes one cross-region sale record, in the order the table returns them.
+            foreach (DataRow dataRow in dataTable.Rows)
+            {
+                // Each item gets this object as its outer container, so it shares the caller's
+                // context.
+                using (RTCOMMODITY_MULTI item = new RTCOMMODITY_MULTI(dataRow, this))
+                {
+                    returnArray.Add(item);
+                }
+            }
+
+            // The list holds one item per returned row, with no filtering here.
+            return returnArray;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.OracleManager;
+
+namespace SuperMap.RealEstate.Coop.Merchant.Business
+{
+    /// <summary>
+    /// 合作机构门店实体类
+    /// </summary>	
+    [Serializable]
+    public class RTMERCHANTACCOUNTSHOP : SuperMap.RealEstate.Coop.Merchant.References.RTMERCHANTACCOUNTSHOP
+    {
+        #region 构造函数
+
+
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public RTMERCHANTACCOUNTSHOP()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="outer">Debug模式下使用的对象包容器</param>
+        public RTMERCHANTACCOUNTSHOP(IBusinessModel outer)
+            : base(outer)
+        {
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="transaction">事务对象</param>
+        public RTMERCHANTACCOUNTSHOP(Transaction transaction)
+            : base(transaction)
+        {
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="dataRow">数据行</param>
+        public RTMERCHANTACCOUNTSHOP(System.Data.DataRow dataRow)
+            : base(dataRow)
+        {
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="dataRow">数据行</param>
+        /// <param name="outer">Debug模式下使用的对象包容器</param>
+        public RTMERCHANTACCOUNTSHOP(System.Data.DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="dataRow">数据行</param>
+        /// <param name="transaction">事务对象</param>
+        public RTMERCHANTACCOUNTSHOP(System.Data.DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        {
+        }
+
+        #endregion
+
+
+
+        #region 填充数据表方法
+        /// <summary>
+        /// 通过SQL语句列表返回一个集合
+        /// </summary>
+        /// <param name="whereSQLString"></param>
+        /// <param name="Parameters"></param>
+        /// <returns></returns>
+        public List<RTMERCHANTACCOUNTSHOP> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            // Always a new list, so a query with no matching rows gives an empty list rather than
+            // null.
+            List<RTMERCHANTACCOUNTSHOP> returnArray = new List<RTMERCHANTACCOUNTSHOP>();
+
+            // The where clause is handed on unchanged, so it must be complete SQL and carry its
+            // own WHERE keyword; its values can go in Parameters.
+            DataTable dataTable = base.FillDataTable(whereSQLString, Parameters);
+
+            // Each row becomes one shop record, in the order the table returns them.
+            foreach (DataRow dataRow in dataTable.Rows)
+            {
+                // Each item gets this object as its outer container, so it shares the caller's
+                // context.
+                using (RTMERCHANTACCOUNTSHOP item = new RTMERCHANTACCOUNTSHOP(dataRow, this))
+                {
+                    returnArray.Add(item);
+                }
+            }
+            // The list holds one item per returned row, with no filtering or reordering here.
+            return returnArray;
+        }
+        #endregion   
+    }
+}

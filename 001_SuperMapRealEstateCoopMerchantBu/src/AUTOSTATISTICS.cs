@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
-using SuperMap.RealEstate.Web.Extend;
 using SuperMap.RealEstate.Web.Utility;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.ServiceModel;

@@ -7,7 +7,6 @@ using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.Web.Utility;
 using System.Web.UI;
 using SuperMap.RealEstate.MobileServicePlatform.Business;
-using SuperMap.RealEstate.MobileServicePlatform.Model;
 
 
 namespace SuperMap.RealEstate.Coop.Merchant.Business

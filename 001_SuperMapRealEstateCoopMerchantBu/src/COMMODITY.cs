@@ -6,9 +6,7 @@ using SuperMap.RealEstate.ServiceModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SuperMap.RealEstate.Coop.Merchant.Common.QrCode;
 using System.Data;
-using SuperMap.RealEstate.Search.Model;
 namespace SuperMap.RealEstate.Coop.Merchant.Business
 {
     public class COMMODITY : SuperMap.RealEstate.Coop.Merchant.References.COMMODITY

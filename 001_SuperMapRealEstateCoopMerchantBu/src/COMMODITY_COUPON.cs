@@ -4,9 +4,7 @@ using SuperMap.RealEstate.Coop.Merchant.Model;
 using SuperMap.RealEstate.Coop.Merchant.References;
 using SuperMap.RealEstate.ServiceModel;
 using System.Collections.Generic;
-using SuperMap.RealEstate.Coop.Merchant.Common.QrCode;
 using System.Data;
-using SuperMap.RealEstate.Search.Model;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Business
 {

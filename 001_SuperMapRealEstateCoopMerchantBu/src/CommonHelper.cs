@@ -9,7 +9,6 @@ using SuperMap.RealEstate.CoreFrameWork.Dictionary.Business;
 using SuperMap.RealEstate.FrameWork.Business;
 using SuperMap.RealEstate.Identity;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Web;
 using SuperMap.RealEstate.Web.Utility;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.MobileServicePlatform.Business;

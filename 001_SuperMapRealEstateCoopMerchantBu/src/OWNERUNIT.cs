@@ -3,7 +3,6 @@ using Newtonsoft.Json.Linq;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 using SuperMap.RealEstate.Coop.Merchant.Model;
 using SuperMap.RealEstate.CoreFrameWork;
-using SuperMap.RealEstate.DataManager;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.Web.Utility;

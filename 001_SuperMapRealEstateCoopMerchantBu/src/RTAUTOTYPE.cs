@@ -3,13 +3,9 @@ using SuperMap.RealEstate.ServiceModel;
 using System.Data;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 using SuperMap.RealEstate;
-using SuperMap.RealEstate.Business;
 using SuperMap.RealEstate.FrameWork.Business;
 using SuperMap.RealEstate.Coop.Merchant.Model;
 using SuperMap.RealEstate.Coop.Merchant.References;
-using SuperMap.RealEstate.FrameWork.Model;
-using SuperMap.RealEstate.FrameWork.References;
-using SuperMap.RealEstate.FrameWork.Interface;
 using SuperMap.RealEstate.Coop.Merchant.Business.UI;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Business

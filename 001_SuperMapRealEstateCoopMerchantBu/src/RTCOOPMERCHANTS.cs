@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.OracleManager;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Business
 {

@@ -1,14 +1,10 @@
 using System.Collections.Generic;
 using System.Data;
 using SuperMap.RealEstate;
-using SuperMap.RealEstate.Business;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 using SuperMap.RealEstate.Coop.Merchant.Model;
 using SuperMap.RealEstate.Coop.Merchant.References;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.FrameWork.Model;
-using SuperMap.RealEstate.FrameWork.References;
-using SuperMap.RealEstate.FrameWork.Interface;
 using SuperMap.RealEstate.FrameWork.Business;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Business

@@ -1,5 +1,4 @@
 using SuperMap.RealEstate.Coop.Merchant.Model;
-using SuperMap.RealEstate.FrameWork.Model;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.FrameWork.Business;
 

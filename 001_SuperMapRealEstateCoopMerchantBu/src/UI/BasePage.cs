@@ -5,8 +5,6 @@ using System.Web.UI.WebControls;
 using SuperMap.RealEstate.Web.UI;
 using SuperMap.RealEstate.Coop.Merchant.Model;
 using SuperMap.RealEstate.Coop.Merchant.References;
-using SuperMap.RealEstate.FrameWork.Model;
-using SuperMap.RealEstate.FrameWork.References;
 using SuperMap.RealEstate.FrameWork.Business;
 using System.Data;
 

@@ -1,14 +1,10 @@
 using System;
 using System.Data;
-using SuperMap.RealEstate.Business;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 using SuperMap.RealEstate.Coop.Merchant.Model;
 using SuperMap.RealEstate.Coop.Merchant.References;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.FrameWork.Model;
 using SuperMap.RealEstate.FrameWork.Business;
-using SuperMap.RealEstate.FrameWork.References;
-using SuperMap.RealEstate.FrameWork.Interface;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Business.UI
 {

@@ -1,5 +1,3 @@
-using RealEstate.Core;
-using RealEstate.Core.Entity;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Interface {
 	/// <summary>

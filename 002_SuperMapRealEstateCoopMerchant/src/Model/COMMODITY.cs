@@ -1,5 +1,4 @@
 using System;
-using System.RealEstate_SqlServerDal;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 namespace SuperMap.RealEstate.Coop.Merchant.Model

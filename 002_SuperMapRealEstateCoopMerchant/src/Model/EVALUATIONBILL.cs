@@ -1,4 +1,3 @@
-using RealEstate.Core;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using System;
-using System.RealEstate_Extend;
+using static System.RealEstate_Extend;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 using System.Runtime.Serialization;
 

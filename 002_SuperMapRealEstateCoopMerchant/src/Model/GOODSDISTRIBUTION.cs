@@ -1,3 +1,4 @@
+using System;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,4 @@
 using System;
-using System.RealEstate;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 using System.Runtime.Serialization;
 

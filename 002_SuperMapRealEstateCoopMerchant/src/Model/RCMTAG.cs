@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.RealEstate;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 using System.Runtime.Serialization;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.RealEstate;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 

@@ -1,0 +1,56 @@
+using System;
+using System.Data;
+using SuperMap.RealEstate.Coop.Merchant.Interface;
+using SuperMap.RealEstate.ServiceModel;
+
+namespace SuperMap.RealEstate.Coop.Merchant.References
+{
+    /// <summary>
+    /// Data access of COOP_MERCHANT.T_COMMODITY_RUNNING (商品数据).
+    /// </summary>
+    public class COMMODITY_RUNNING : BusinessModel, ICOMMODITY_RUNNING
+    {
+        public COMMODITY_RUNNING() { }
+        public COMMODITY_RUNNING(IBusinessModel outer) : base(outer) { }
+        public COMMODITY_RUNNING(Transaction transaction) : base(transaction) { }
+        public COMMODITY_RUNNING(DataRow dataRow) : base(dataRow) { }
+        public COMMODITY_RUNNING(DataRow dataRow, IBusinessModel outer) : base(dataRow, outer) { }
+        public COMMODITY_RUNNING(DataRow dataRow, Transaction transaction) : base(dataRow, transaction) { }
+
+        protected override string TableName { get { return "COOP_MERCHANT." + TableSchema_COMMODITY_RUNNING.TableName; } }
+        protected override string KeyFieldName { get { return TableSchema_COMMODITY_RUNNING.KeyFieldName; } }
+        protected override string SequenceName { get { return TableSchema_COMMODITY_RUNNING.SequenceName; } }
+
+        public int? COMMODITY_RUNNING_ID { get { return GetValue<int?>("COMMODITY_RUNNING_ID"); } set { SetValue("COMMODITY_RUNNING_ID", value); } }
+        public string COMMODITY_RUNNING_ID_Encrypt { get { return COMMODITY_RUNNING_ID.ToEncrypt(); } set { COMMODITY_RUNNING_ID = value.ToDecryptInt32(); } }
+        public int? PROINST_ID { get { return GetValue<int?>("PROINST_ID"); } set { SetValue("PROINST_ID", value); } }
+        public int? PROVINCE_CODE { get { return GetValue<int?>("PROVINCE_CODE"); } set { SetValue("PROVINCE_CODE", value); } }
+        public int? SERVERPART_ID { get { return GetValue<int?>("SERVERPART_ID"); } set { SetValue("SERVERPART_ID", value); } }
+        public int? SERVERPARTSHOP_ID { get { return GetValue<int?>("SERVERPARTSHOP_ID"); } set { SetValue("SERVERPARTSHOP_ID", value); } }
+        public string COMMODITY_TYPE { get { return GetValue<string>("COMMODITY_TYPE"); } set { SetValue("COMMODITY_TYPE", value); } }
+        public string COMMODITY_CODE { get { return GetValue<string>("COMMODITY_CODE"); } set { SetValue("COMMODITY_CODE", value); } }
+        public string COMMODITY_NAME { get { return GetValue<string>("COMMODITY_NAME"); } set { SetValue("COMMODITY_NAME", value); } }
+        public string COMMODITY_BARCODE { get { return GetValue<string>("COMMODITY_BARCODE"); } set { SetValue("COMMODITY_BARCODE", value); } }
+        public string COMMODITY_UNIT { get { return GetValue<string>("COMMODITY_UNIT"); } set { SetValue("COMMODITY_UNIT", value); } }
+        public string COMMODITY_RULE { get { return GetValue<string>("COMMODITY_RULE"); } set { SetValue("COMMODITY_RULE", value); } }
+        public string COMMODITY_EN { get { return GetValue<string>("COMMODITY_EN"); } set { SetValue("COMMODITY_EN", value); } }
+        public string COMMODITY_ORI { get { return GetValue<string>("COMMODITY_ORI"); } set { SetValue("COMMODITY_ORI", value); } }
+        public int? COMMODITY_GRADE { get { return GetValue<int?>("COMMODITY_GRADE"); } set { SetValue("COMMODITY_GRADE", value); } }
+        public double? COMMODITY_RETAILPRICE { get { return GetValue<double?>("COMMODITY_RETAILPRICE"); } set { SetValue("COMMODITY_RETAILPRICE", value); } }
+        public double? COMMODITY_PURCHASEPRICE { get { return GetValue<double?>("COMMODITY_PURCHASEPRICE"); } set { SetValue("COMMODITY_PURCHASEPRICE", value); } }
+        public double? COMMODITY_MEMBERPRICE { get { return GetValue<double?>("COMMODITY_MEMBERPRICE"); } set { SetValue("COMMODITY_MEMBERPRICE", value); } }
+        public string BUSINESSTYPE { get { return GetValue<string>("BUSINESSTYPE"); } set { SetValue("BUSINESSTYPE", value); } }
+        public int? ISBULK { get { return GetValue<int?>("ISBULK"); } set { SetValue("ISBULK", value); } }
+        public int? METERINGMETHOD { get { return GetValue<int?>("METERINGMETHOD"); } set { SetValue("METERINGMETHOD", value); } }
+        public int? GUARANTEE_DAY { get { return GetValue<int?>("GUARANTEE_DAY"); } set { SetValue("GUARANTEE_DAY", value); } }
+        public int? REMINDER_DAY { get { return GetValue<int?>("REMINDER_DAY"); } set { SetValue("REMINDER_DAY", value); } }
+        public string COMMODITY_HOTKEY { get { return GetValue<string>("COMMODITY_HOTKEY"); } set { SetValue("COMMODITY_HOTKEY", value); } }
+        public int? USERDEFINEDTYPE_ID { get { return GetValue<int?>("USERDEFINEDTYPE_ID"); } set { SetValue("USERDEFINEDTYPE_ID", value); } }
+        public string USERDEFINEDTYPE_NAME { get { return GetValue<string>("USERDEFINEDTYPE_NAME"); } set { SetValue("USERDEFINEDTYPE_NAME", value); } }
+        public int? COMMODITY_STATE { get { return GetValue<int?>("COMMODITY_STATE"); } set { SetValue("COMMODITY_STATE", value); } }
+        public DateTime? OPERATE_DATE { get { return GetValue<DateTime?>("OPERATE_DATE"); } set { SetValue("OPERATE_DATE", value); } }
+        public int? SELLER_ID { get { return GetValue<int?>("SELLER_ID"); } set { SetValue("SELLER_ID", value); } }
+        public int? TRANSFER_STATE { get { return GetValue<int?>("TRANSFER_STATE"); } set { SetValue("TRANSFER_STATE", value); } }
+        public string COMMODITY_DESC { get { return GetValue<string>("COMMODITY_DESC"); } set { SetValue("COMMODITY_DESC", value); } }
+    }
+}

@@ -15,7 +15,10 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
     [Collection("Database")]
     public abstract class DatabaseTest : IDisposable
     {
-        protected readonly Transaction Transaction = new Transaction(ConfigurationManager.ConnectionStrings["COOP_MERCHANT"].ConnectionString);
+        // Read once: after a page has run, System.Web answers ConfigurationManager from web.config.
+        internal static readonly string ConnectionString = ConfigurationManager.ConnectionStrings["COOP_MERCHANT"].ConnectionString;
+
+        protected readonly Transaction Transaction = new Transaction(ConnectionString);
 
         public void Dispose()
         {

@@ -21,6 +21,14 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
         protected override string KeyFieldName { get { return TableSchema_COUPON.KeyFieldName; } }
         protected override string SequenceName { get { return TableSchema_COUPON.SequenceName; } }
 
+        public static readonly COUPONSchema SchemaInstance = new COUPONSchema();
+
+        /// <summary>The columns that the business code names through the schema.</summary>
+        public class COUPONSchema
+        {
+            public readonly FieldInfo CREATE_DATE = new FieldInfo(TableSchema_COUPON.CREATE_DATE);
+        }
+
         public int? COUPON_ID { get { return GetValue<int?>("COUPON_ID"); } set { SetValue("COUPON_ID", value); } }
         public string COUPON_ID_Encrypt { get { return COUPON_ID.ToEncrypt(); } set { COUPON_ID = value.ToDecryptInt32(); } }
         public string COUPON_NAME { get { return GetValue<string>("COUPON_NAME"); } set { SetValue("COUPON_NAME", value); } }

@@ -21,6 +21,20 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
         protected override string KeyFieldName { get { return TableSchema_OWNERUNIT.KeyFieldName; } }
         protected override string SequenceName { get { return TableSchema_OWNERUNIT.SequenceName; } }
 
+        public const string FN_OWNERUNIT_ID = TableSchema_OWNERUNIT.OWNERUNIT_ID;
+        public const string FN_OWNERUNIT_NATURE = TableSchema_OWNERUNIT.OWNERUNIT_NATURE;
+        public static readonly SchemaInfo SchemaInfo = new SchemaInfo("COOP_MERCHANT." + TableSchema_OWNERUNIT.TableName, FN_OWNERUNIT_ID, FN_OWNERUNIT_NATURE);
+        public static readonly OWNERUNITSchema SchemaInstance = new OWNERUNITSchema();
+
+        /// <summary>The columns that the business code names through the schema.</summary>
+        public class OWNERUNITSchema
+        {
+            public readonly FieldInfo OWNERUNIT_ID = new FieldInfo(TableSchema_OWNERUNIT.OWNERUNIT_ID);
+            public readonly FieldInfo OWNERUNIT_PID = new FieldInfo(TableSchema_OWNERUNIT.OWNERUNIT_PID);
+            public readonly FieldInfo OWNERUNIT_NATURE = new FieldInfo(TableSchema_OWNERUNIT.OWNERUNIT_NATURE);
+            public readonly FieldInfo PROVINCE_BUSINESSCODE = new FieldInfo(TableSchema_OWNERUNIT.PROVINCE_BUSINESSCODE);
+        }
+
         public int? WECHATPUBLICSIGN_ID { get { return GetValue<int?>("WECHATPUBLICSIGN_ID"); } set { SetValue("WECHATPUBLICSIGN_ID", value); } }
         public DateTime? DOWNLOAD_DATE { get { return GetValue<DateTime?>("DOWNLOAD_DATE"); } set { SetValue("DOWNLOAD_DATE", value); } }
         public short? ISSUPPORTPOINT { get { return GetValue<short?>("ISSUPPORTPOINT"); } set { SetValue("ISSUPPORTPOINT", value); } }

@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System.Web;
+using System.Web.Hosting;
+using SuperMap.RealEstate.Coop.Merchant.Business;
+using SuperMap.RealEstate.Coop.Merchant.Business.UI;
+using SuperMap.RealEstate.FrameWork.Business;
+using SuperMap.RealEstate.Identity;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.Web.UI;
+using Xunit;
+
+namespace SuperMap.RealEstate.Coop.Merchant.Tests
+{
+    /// <summary>
+    /// Runs pages in an ASP.NET application domain, as a web server would: a request is processed
+    /// for a signed-in user, in a Transaction of its own that is rolled back at the end.
+    /// </summary>
+    public class PageHost : MarshalByRefObject
+    {
+        private static Transaction _transaction;
+        private static PageValid _page;
+
+        public class OwnerPage : BasePage
+        {
+            public OwnerPage() { Prepare(this); }
+            protected override void OnLoad(EventArgs e) { Response.Write("[page rendered]"); }
+        }
+
+        public class OwnerControl : UserControlsEx<Business.BANK>
+        {
+            protected override void OnLoad(EventArgs e) { Response.Write("[control rendered]"); }
+        }
+
+        public class HostPage : PageValid
+        {
+            public readonly OwnerControl Control = new OwnerControl();
+            public HostPage() { Prepare(this); }
+            protected override void OnPreInit(EventArgs e) { base.OnPreInit(e); Controls.Add(Control); }
+        }
+
+        /// <summary>What the host's sign-in would give the page: the user, and the request's Transaction.</summary>
+        private static void Prepare(PageValid page)
+        {
+            page.PassportInfo = new PassportInfo { ID = 501 };
+            page.Transaction = _transaction;
+            _page = page;
+        }
+
+        private class Request : SimpleWorkerRequest
+        {
+            public readonly ManualResetEvent Done = new ManualResetEvent(false);
+            public Request(string page, TextWriter output) : base(page, "", output) { }
+            public override void EndOfRequest() { Done.Set(); }
+        }
+
+        /// <summary>
+        /// Processes Owner.aspx (or Control.aspx, a page holding the control) for user 501, linked to
+        /// an owner unit when linked is true; gives the output, the owner unit found, and the
+        /// passport's province, mobile phone and province unit, with the id of the owner unit made.
+        /// </summary>
+        public string[] Run(string connectionString, bool linked, bool control)
+        {
+            using (_transaction = new Transaction(connectionString))
+            {
+                new User(_transaction).ExecuteNonQuery("INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USER_NAME, USER_MOBILEPHONE, USER_PROVINCE, PROVINCE_UNIT) VALUES (501, 'Wang', '13800000000', 330000, 'Zhejiang')");
+                OWNERUNIT owner = new OWNERUNIT(_transaction) { OWNERUNIT_NAME = "Hangzhou Service Area", OWNERUNIT_PID = -1, PROVINCE_CODE = 330000 };
+                owner.Insert();
+                if (linked) new RTOWNERUNIT(_transaction) { USER_ID = 501, OWNERUNIT_ID = owner.OWNERUNIT_ID, PROVINCE_CODE = 330000 }.Insert();
+
+                StringWriter output = new StringWriter();
+                Request request = new Request(control ? "Control.aspx" : "Owner.aspx", output);
+                HttpRuntime.ProcessRequest(request);
+                request.Done.WaitOne(TimeSpan.FromSeconds(30));
+                OWNERUNIT found = control ? ((HostPage)_page).Control.OWNERUNIT : ((OwnerPage)_page).OWNERUNIT;
+                return new[] { output.ToString(), found?.OWNERUNIT_ID.ToString(), _page.PassportInfo.ProvinceCode, _page.PassportInfo.UserMobilephone, _page.PassportInfo.ProvinceUnit, owner.OWNERUNIT_ID.ToString() };
+            }
+        }
+
+        /// <summary>A site whose web.config maps the two pages, and its application domain.</summary>
+        public static PageHost Create()
+        {
+            string site = Path.Combine(Path.GetTempPath(), "coop_merchant_site");
+            Directory.CreateDirectory(Path.Combine(site, "bin"));
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+                File.Copy(file, Path.Combine(site, "bin", Path.GetFileName(file)), true);
+            string assembly = typeof(PageHost).Assembly.GetName().Name;
+            File.WriteAllText(Path.Combine(site, "web.config"), "<configuration><system.web><httpHandlers>"
+                + "<add verb=\"*\" path=\"Owner.aspx\" type=\"" + typeof(OwnerPage).FullName + ", " + assembly + "\" />"
+                + "<add verb=\"*\" path=\"Control.aspx\" type=\"" + typeof(HostPage).FullName + ", " + assembly + "\" />"
+                + "</httpHandlers></system.web></configuration>");
+            return (PageHost)ApplicationHost.CreateApplicationHost(typeof(PageHost), "/", site);
+        }
+    }
+
+    /// <summary>J04: the owner-unit check of the page and user-control bases.</summary>
+    [Collection("Database")]
+    public class PageTests
+    {
+        private static readonly PageHost Host = PageHost.Create();
+
+        [Fact]
+        public void PageFindsTheSignedInUsersOwnerUnit()
+        {
+            string[] result = Host.Run(DatabaseTest.ConnectionString, true, false);
+            Assert.Contains("[page rendered]", result[0]);
+            Assert.Equal(result[5], result[1]);
+            Assert.Equal("330000", result[2]);
+            Assert.Equal("13800000000", result[3]);
+        }
+
+        [Fact]
+        public void PageOfAnUnlinkedUserEndsWithTheNotice()
+        {
+            string[] result = Host.Run(DatabaseTest.ConnectionString, false, false);
+            Assert.Contains("tipBarError", result[0]);
+            Assert.DoesNotContain("[page rendered]", result[0]);
+            Assert.Null(result[1]);
+        }
+
+        [Fact]
+        public void ControlFindsTheOwnerUnitOrEndsWithTheNotice()
+        {
+            string[] result = Host.Run(DatabaseTest.ConnectionString, true, true);
+            Assert.Contains("[control rendered]", result[0]);
+            Assert.Equal(result[5], result[1]);
+            Assert.Equal("Zhejiang", result[4]);
+
+            result = Host.Run(DatabaseTest.ConnectionString, false, true);
+            Assert.Contains("tipBarError", result[0]);
+            Assert.DoesNotContain("[control rendered]", result[0]);
+        }
+    }
+}

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using SuperMap.RealEstate.ServiceModel;
 using Xunit;
+using Business = SuperMap.RealEstate.Coop.Merchant.Business;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
@@ -19,6 +21,14 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         internal static readonly string ConnectionString = ConfigurationManager.ConnectionStrings["COOP_MERCHANT"].ConnectionString;
 
         protected readonly Transaction Transaction = new Transaction(ConnectionString);
+
+        /// <summary>Runs the test's own SQL, its values given as parameters :P0, :P1, ….</summary>
+        protected void Execute(string sql, params object[] values)
+        {
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            for (int i = 0; i < values.Length; i++) parameters.Add("P" + i, values[i]);
+            new Business.BANK(Transaction).ExecuteNonQuery(sql, parameters);
+        }
 
         public void Dispose()
         {

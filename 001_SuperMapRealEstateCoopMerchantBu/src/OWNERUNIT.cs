@@ -117,6 +117,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             string strCondition = String.IsNullOrEmpty(pid) ? " 1=1 " : " OWNERUNIT_PID = " + ToIdLiteral(pid);
             string strCondition2 = String.IsNullOrEmpty(obscureName) ? "" : " AND OWNERUNIT_NAME like '%" + obscureName.Replace("'", "''") + "%'";
             strCondition2 += JudgeValid ? " AND OWNERUNIT_STATE = 1" : "";
+            strCondition2 += _Province_code == null ? "" : " AND PROVINCE_CODE = " + _Province_code;
 
             if (ownerunitNature != null)
             {

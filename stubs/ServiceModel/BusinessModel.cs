@@ -63,13 +63,14 @@ namespace SuperMap.RealEstate.ServiceModel
         #region SQL
         private static readonly Regex ColonParameter = new Regex(@"(?<![:\w]):(?=[A-Za-z_])");
         private static readonly Regex WmConcat = new Regex(@"\b(WMSYS\.)?WM_CONCAT\s*\(", RegexOptions.IgnoreCase);
+        private static readonly Regex LineComment = new Regex(@"--(?=\S)");
 
         /// <summary>Bridges the Oracle constructs that MariaDB's ORACLE mode lacks, outside string literals.</summary>
         public static string ToMariaDb(string sql)
         {
             string[] parts = sql.Split('\'');
             for (int i = 0; i < parts.Length; i += 2)
-                parts[i] = WmConcat.Replace(ColonParameter.Replace(parts[i], "@"), "GROUP_CONCAT(");
+                parts[i] = LineComment.Replace(WmConcat.Replace(ColonParameter.Replace(parts[i], "@"), "GROUP_CONCAT("), "-- ");
             return string.Join("'", parts);
         }
 

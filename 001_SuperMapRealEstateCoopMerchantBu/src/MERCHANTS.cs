@@ -101,9 +101,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             // example, O'Neil becomes O''Neil.
             string safeName = string.IsNullOrEmpty(obscureName) ? obscureName : obscureName.Replace("'", "''");
             // With null or empty input the condition is just 1=1, so all rows are returned.
-            // Otherwise the text may appear anywhere in AUTOTYPE_NAME or AUTOTYPE_CODE.
+            // Otherwise the text may appear anywhere in MERCHANTS_NAME or MERCHANTS_CODE.
             string where = string.IsNullOrEmpty(obscureName) ?   
-                " 1=1 ": " 1=1 AND (AUTOTYPE_NAME LIKE '%" +	safeName + "%' OR AUTOTYPE_CODE LIKE '%" + safeName + "%')";
+                " 1=1 ": " 1=1 AND (MERCHANTS_NAME LIKE '%" +	safeName + "%' OR MERCHANTS_CODE LIKE '%" + safeName + "%')";
 
             string s = string.Format(sql, where);
             return this.ExecuteDataTable(s);

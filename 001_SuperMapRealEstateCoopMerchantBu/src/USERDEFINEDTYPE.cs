@@ -527,7 +527,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             string str4 = string.Empty;
             string str5 = string.Empty;
             string str6 = string.Empty;
-            string format = "SELECT * from T_USERDEFINEDTYPE where 1 = 1  {0} {1} {2} {3} {4} {5}";
+            string format = "SELECT * from T_USERDEFINEDTYPE A where 1 = 1  {0} {1} {2} {3} {4} {5}";
             if (USER_ID != 0)
             {
                 format = "\r\n                    SELECT A.* FROM T_USERDEFINEDTYPE A,COOP_MERCHANT.T_RTAUTOTYPE B \r\n                    WHERE A.PROVINCE_CODE = B.PROVINCE_CODE AND B.SERVERPART_ID = A.SERVERPART_ID \r\n                        AND B.USER_ID = {3} {0} {1} {2} {4} {5}\r\n                    UNION ALL \r\n                    SELECT * FROM T_USERDEFINEDTYPE A WHERE A.STAFF_ID = {3} {0} {1} {2} {4} {5}";
@@ -547,7 +547,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             }
             if (STAFF_ID != 0)
             {
-                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE WHERE {1} AND STAFF_ID = {0} {2} {3} {4}", new object[] { STAFF_ID, str, str2, str3, str5 });
+                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE A WHERE 1 = 1 {1} AND STAFF_ID = {0} {2} {3} {4}", new object[] { STAFF_ID, str, str2, str3, str5 });
             }
             if (!string.IsNullOrWhiteSpace(MERCHANTS_IDS))
             {
@@ -570,7 +570,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             string str4 = string.Empty;
             string str5 = string.Empty;
             string str6 = string.Empty;
-            string format = "SELECT * FROM T_USERDEFINEDTYPE WHERE 1 = 1  {0} {1} {2} {3} {4} {5}";
+            string format = "SELECT * FROM T_USERDEFINEDTYPE A WHERE 1 = 1  {0} {1} {2} {3} {4} {5}";
             if (USER_ID != 0)
             {
                 format = "\r\n                    SELECT A.* FROM \r\n                        T_USERDEFINEDTYPE A,COOP_MERCHANT.T_RTAUTOTYPE B,\r\n                        COOP_MERCHANT.T_RTUSERDEFINEDTYPE C\r\n                    WHERE B.PROVINCE_CODE = C.PROVINCE_CODE AND B.SERVERPART_ID = C.SERVERPART_ID \r\n                        AND A.USERDEFINEDTYPE_ID = C.USERDEFINEDTYPE_ID AND B.USER_ID = {3} {0} {1} {2} {4} {5}\r\n                    UNION ALL \r\n                    SELECT * FROM T_USERDEFINEDTYPE A WHERE A.STAFF_ID = {3} {0} {1} {2} {4} {5}";
@@ -590,7 +590,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             }
             if (STAFF_ID != 0)
             {
-                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE WHERE {1} AND STAFF_ID = {0} {2} {3} {4}", new object[] { STAFF_ID, str, str2, str3, str5 });
+                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE A WHERE 1 = 1 {1} AND STAFF_ID = {0} {2} {3} {4}", new object[] { STAFF_ID, str, str2, str3, str5 });
             }
             if (!string.IsNullOrWhiteSpace(MERCHANTS_IDS))
             {
@@ -657,7 +657,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             filterExpression = filterExpression + (JudgeValid ? " AND USERDEFINEDTYPE_STATE = 1" : " AND USERDEFINEDTYPE_STATE = 0");
             foreach (DataRow row in _SourceDataTable.Select(filterExpression))
             {
-                table.Rows.Add(row);
+                table.ImportRow(row);
             }
             return table;
         }

@@ -1580,3 +1580,7 @@ CREATE TABLE T_VIDEOCARD (
 );
 CREATE SEQUENCE seq_videocard;
 CREATE SEQUENCE SEQ_COMMODITY_CODE;
+
+-- The shop-defined type of a commodity: not in Interface/ICOMMODITY.cs, but read by
+-- SHOPDEFINEDTYPE.Delete().
+ALTER TABLE T_COMMODITY ADD SHOPDEFINEDTYPE_ID INT;

@@ -64,13 +64,15 @@ namespace SuperMap.RealEstate.ServiceModel
         private static readonly Regex ColonParameter = new Regex(@"(?<![:\w]):(?=[A-Za-z_])");
         private static readonly Regex WmConcat = new Regex(@"\b(WMSYS\.)?WM_CONCAT\s*\(", RegexOptions.IgnoreCase);
         private static readonly Regex LineComment = new Regex(@"--(?=\S)");
+        private static readonly Regex DatabaseLink = new Regex(@"(?<=\w)@\w+");
+        private static readonly Regex NumberBeforeKeyword = new Regex(@"\b(\d+)(ORDER|GROUP|AND|OR|UNION)\b", RegexOptions.IgnoreCase);
 
         /// <summary>Bridges the Oracle constructs that MariaDB's ORACLE mode lacks, outside string literals.</summary>
         public static string ToMariaDb(string sql)
         {
             string[] parts = sql.Split('\'');
             for (int i = 0; i < parts.Length; i += 2)
-                parts[i] = LineComment.Replace(WmConcat.Replace(ColonParameter.Replace(parts[i], "@"), "GROUP_CONCAT("), "-- ");
+                parts[i] = NumberBeforeKeyword.Replace(LineComment.Replace(WmConcat.Replace(ColonParameter.Replace(DatabaseLink.Replace(parts[i], ""), "@"), "GROUP_CONCAT("), "-- "), "$1 $2");
             return string.Join("'", parts);
         }
 

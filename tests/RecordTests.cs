@@ -48,7 +48,8 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             List<PropertyInfo> columns = Columns(type).Where(c => c.Name != key.Name).ToList();
 
             BusinessModel record = Create(type);
-            foreach (PropertyInfo column in columns) column.SetValue(record, ValueFor(column, 3));
+            // A parent id of -1 (the root) keeps the new row from being its own parent.
+            foreach (PropertyInfo column in columns) column.SetValue(record, column.Name.EndsWith("_PID") ? ValueFor(column, -1) : ValueFor(column, 3));
             record.Insert();
             object id = key.GetValue(record);
             Assert.NotNull(id);
@@ -56,7 +57,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             BusinessModel found = Create(type);
             found.AddSearchParameter(key.Name, id);
             Assert.True(found.Search());
-            PropertyInfo changed = columns.Last(c => c.PropertyType == typeof(string) || c.PropertyType == typeof(int?));
+            PropertyInfo changed = columns.Last(c => (c.PropertyType == typeof(string) || c.PropertyType == typeof(int?)) && !c.Name.EndsWith("_PID"));
             Dictionary<string, object> before = Columns(type).ToDictionary(c => c.Name, c => c.GetValue(found));
             changed.SetValue(found, ValueFor(changed, 8));
             Assert.True(found.Update());

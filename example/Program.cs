@@ -4,12 +4,14 @@ using System.Data;
 using System.Web.UI.WebControls;
 using SuperMap.RealEstate.Coop.Merchant.Business;
 using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.StandIns;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Example
 {
     /// <summary>
     /// The start: connects to the database of the App.config setting, creates two banks and a
-    /// merchant through the business classes, and prints what their jobs return.
+    /// merchant through the business classes, and prints what their jobs return, with an address
+    /// from the stand-in geocoder of the GeocoderUrl setting.
     /// </summary>
     public static class Program
     {
@@ -42,6 +44,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Example
                 Console.WriteLine("Merchants (FillCollection):");
                 foreach (COOPMERCHANTS item in new COOPMERCHANTS(transaction).FillCollection(""))
                     Console.WriteLine("  {0}  {1}  {2}", item.COOPMERCHANTS_ID, item.COOPMERCHANTS_CODE, item.COOPMERCHANTS_NAME);
+                Console.WriteLine("Address of 120.15 E, 30.27 N (GetAddressByLocation):");
+                GeocoderStandIn.Start(ConfigurationManager.AppSettings["GeocoderUrl"]);
+                Console.WriteLine("  " + CommonHelper.GetAddressByLocation("120.15", "30.27")["result"]["address"]);
                 transaction.Commit();
             }
         }

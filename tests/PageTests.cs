@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text;
 using System.Threading;
 using System.Web;
 using System.Web.Hosting;
@@ -56,6 +58,63 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             public override void EndOfRequest() { Done.Set(); }
         }
 
+        /// <summary>A form posting one file, as a browser sends it.</summary>
+        private class PostRequest : Request
+        {
+            private readonly byte[] _body;
+            public PostRequest(string page, TextWriter output, string fileName, byte[] content) : base(page, output)
+            {
+                string head = "--XYZ\r\nContent-Disposition: form-data; name=\"image\"; filename=\"" + fileName + "\"\r\nContent-Type: image/png\r\n\r\n";
+                _body = Encoding.ASCII.GetBytes(head).Concat(content).Concat(Encoding.ASCII.GetBytes("\r\n--XYZ--\r\n")).ToArray();
+            }
+            public override string GetHttpVerbName() { return "POST"; }
+            public override string GetKnownRequestHeader(int index)
+            {
+                if (index == HeaderContentType) return "multipart/form-data; boundary=XYZ";
+                if (index == HeaderContentLength) return _body.Length.ToString();
+                return base.GetKnownRequestHeader(index);
+            }
+            public override byte[] GetPreloadedEntityBody() { return _body; }
+            public override bool IsEntireEntityBodyIsPreloaded() { return true; }
+        }
+
+        /// <summary>The page that takes an uploaded image of commodity 42.</summary>
+        public class UploadPage : IHttpHandler
+        {
+            public bool IsReusable { get { return false; } }
+            public void ProcessRequest(HttpContext context)
+            {
+                CommonHelper.UploadSingleImg(_transaction, context.Request.Files[0], 1, "Goods", "COOP_MERCHANT.T_COMMODITY", 42, "front");
+            }
+        }
+
+        /// <summary>
+        /// Posts an image to Upload.aspx twice; gives for each post the number of IMAGE rows of
+        /// commodity 42, the saved path, the bytes of the file saved under the site and the URL.
+        /// </summary>
+        public string[] Upload(string connectionString)
+        {
+            List<string> result = new List<string>();
+            using (_transaction = new Transaction(connectionString))
+            {
+                foreach (byte[] content in new[] { new byte[] { 1, 2, 3 }, new byte[] { 4, 5 } })
+                {
+                    Request request = new PostRequest("Upload.aspx", new StringWriter(), "shelf.PNG", content);
+                    HttpRuntime.ProcessRequest(request);
+                    request.Done.WaitOne(TimeSpan.FromSeconds(30));
+                    List<IMAGE> images = new IMAGE(_transaction).FillCollection("WHERE TABLE_ID = 42");
+                    string path = images.Count == 0 ? "" : images[0].IMAGE_PATH;
+                    string file = Path.Combine(HttpRuntime.AppDomainAppPath, path.TrimStart('/'));
+                    result.Add(images.Count.ToString());
+                    result.Add(path);
+                    result.Add(File.Exists(file) ? string.Join(",", File.ReadAllBytes(file)) : "");
+                    result.Add(images.Count == 0 ? "" : images[0].IMAGE_URL);
+                    Thread.Sleep(5);
+                }
+            }
+            return result.ToArray();
+        }
+
         /// <summary>
         /// Processes Owner.aspx (or Control.aspx, a page holding the control) for user 501, linked to
         /// an owner unit when linked is true; gives the output, the owner unit found, and the
@@ -90,12 +149,13 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             File.WriteAllText(Path.Combine(site, "web.config"), "<configuration><system.web><httpHandlers>"
                 + "<add verb=\"*\" path=\"Owner.aspx\" type=\"" + typeof(OwnerPage).FullName + ", " + assembly + "\" />"
                 + "<add verb=\"*\" path=\"Control.aspx\" type=\"" + typeof(HostPage).FullName + ", " + assembly + "\" />"
+                + "<add verb=\"*\" path=\"Upload.aspx\" type=\"" + typeof(UploadPage).FullName + ", " + assembly + "\" />"
                 + "</httpHandlers></system.web></configuration>");
             return (PageHost)ApplicationHost.CreateApplicationHost(typeof(PageHost), "/", site);
         }
     }
 
-    /// <summary>J04: the owner-unit check of the page and user-control bases.</summary>
+    /// <summary>J04: the owner-unit check of the page and user-control bases; J27: image upload.</summary>
     [Collection("Database")]
     public class PageTests
     {
@@ -131,6 +191,19 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             result = Host.Run(DatabaseTest.ConnectionString, false, true);
             Assert.Contains("tipBarError", result[0]);
             Assert.DoesNotContain("[control rendered]", result[0]);
+        }
+    
+        [Fact]
+        public void UploadedImageIsSavedAndItsRowInsertedThenUpdated()
+        {
+            string[] result = Host.Upload(DatabaseTest.ConnectionString);
+            Assert.Equal("1", result[0]);
+            Assert.Matches("^/UploadImageDir/Goods/42/[0-9_]+\\.png$", result[1]);
+            Assert.Equal("1,2,3", result[2]);
+            Assert.Equal("http://127.0.0.1" + result[1], result[3]);
+            Assert.Equal("1", result[4]);
+            Assert.NotEqual(result[1], result[5]);
+            Assert.Equal("4,5", result[6]);
         }
     }
 }

@@ -2554,7 +2554,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             if (!string.IsNullOrEmpty(mapposX) && !string.IsNullOrEmpty(mapposY))
             {
                 System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-                HttpWebRequest myRequest = (HttpWebRequest)WebRequest.Create("https://apis.map.qq.com/ws/geocoder/v1/?location=" + mapposY + "," + mapposX + "&key=YOUR_TENCENT_MAP_KEY");
+                HttpWebRequest myRequest = (HttpWebRequest)WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["GeocoderUrl"] ?? "https://apis.map.qq.com/ws/geocoder/v1/") + "?location=" + mapposY + "," + mapposX + "&key=YOUR_TENCENT_MAP_KEY");
                 myRequest.Method = "get";
                 HttpWebResponse myResponse = (HttpWebResponse)myRequest.GetResponse();
                 using (System.IO.StreamReader reader = new System.IO.StreamReader(myResponse.GetResponseStream()))

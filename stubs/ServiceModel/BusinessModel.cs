@@ -65,6 +65,7 @@ namespace SuperMap.RealEstate.ServiceModel
         private static readonly Regex WmConcat = new Regex(@"\b(WMSYS\.)?WM_CONCAT\s*\(", RegexOptions.IgnoreCase);
         private static readonly Regex LineComment = new Regex(@"--(?=\S)");
         private static readonly Regex DatabaseLink = new Regex(@"(?<=\w)@\w+");
+        private static readonly Regex ToCharOfColumn = new Regex(@"\bTO_CHAR\(\s*([\w.]+)\s*\)", RegexOptions.IgnoreCase);
         private static readonly Regex NumberBeforeKeyword = new Regex(@"\b(\d+)(ORDER|GROUP|AND|OR|UNION)\b", RegexOptions.IgnoreCase);
 
         /// <summary>Bridges the Oracle constructs that MariaDB's ORACLE mode lacks, outside string literals.</summary>
@@ -72,7 +73,14 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             string[] parts = sql.Split('\'');
             for (int i = 0; i < parts.Length; i += 2)
-                parts[i] = NumberBeforeKeyword.Replace(LineComment.Replace(WmConcat.Replace(ColonParameter.Replace(DatabaseLink.Replace(parts[i], ""), "@"), "GROUP_CONCAT("), "-- "), "$1 $2");
+            {
+                string part = DatabaseLink.Replace(parts[i], "");
+                part = ColonParameter.Replace(part, "@");
+                part = WmConcat.Replace(part, "GROUP_CONCAT(");
+                part = LineComment.Replace(part, "-- ");
+                part = NumberBeforeKeyword.Replace(part, "$1 $2");
+                parts[i] = ToCharOfColumn.Replace(part, "CAST($1 AS CHAR)");
+            }
             return string.Join("'", parts);
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
+using System.Linq;
+using System.Xml.Linq;
 using SuperMap.RealEstate.ServiceModel;
 using Xunit;
 using Business = SuperMap.RealEstate.Coop.Merchant.Business;
@@ -17,8 +18,18 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
     [Collection("Database")]
     public abstract class DatabaseTest : IDisposable
     {
-        // Read once: after a page has run, System.Web answers ConfigurationManager from web.config.
-        internal static readonly string ConnectionString = ConfigurationManager.ConnectionStrings["COOP_MERCHANT"].ConnectionString;
+        internal static readonly string ConnectionString = Setting("connectionStrings", "COOP_MERCHANT", "connectionString");
+
+        /// <summary>
+        /// A setting of the tests' App.config, read from the file: once System.Web has run in this
+        /// domain, ConfigurationManager answers from web.config instead.
+        /// </summary>
+        internal static string Setting(string section, string name, string attribute = "value")
+        {
+            return XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Root.Element(section).Elements("add")
+                .Where(e => (string)e.Attribute("name") == name || (string)e.Attribute("key") == name)
+                .Select(e => (string)e.Attribute(attribute)).First();
+        }
 
         protected readonly Transaction Transaction = new Transaction(ConnectionString);
 

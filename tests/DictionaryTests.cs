@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Web;
 using System.Web.UI.WebControls;
-using Newtonsoft.Json.Linq;
 using SuperMap.RealEstate.Coop.Merchant.Business;
-using SuperMap.RealEstate.StandIns;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using Xunit;
 
@@ -132,17 +129,6 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Equal("3307", CommonHelper.GetServerpartCodesWithParameter(Transaction, "330000", "2", "7, 8").Rows[0][0]);
             Assert.Equal("", CommonHelper.GetServerpartCodesWithParameter(Transaction, "330000", "3").Rows[0][0].ToString());
             Assert.Equal("3307", CommonHelper.GetServerpartCodesByOwnerUnit(Transaction, "5").Rows[0][0]);
-        }
-    
-        [Fact]
-        public void AddressByLocationComesFromTheGeocoderOfTheSetting()
-        {
-            GeocoderStandIn.Start(ConfigurationManager.AppSettings["GeocoderUrl"]);
-            JObject address = CommonHelper.GetAddressByLocation("120.15", "30.27");
-            Assert.Equal(0, (int)address["status"]);
-            Assert.Equal(30.27, (double)address["result"]["location"]["lat"]);
-            Assert.Equal(120.15, (double)address["result"]["location"]["lng"]);
-            Assert.Empty(CommonHelper.GetAddressByLocation("", "30.27"));
         }
     }
 }

@@ -10,7 +10,9 @@ using SuperMap.RealEstate.Coop.Merchant.Business;
 using SuperMap.RealEstate.Coop.Merchant.Business.UI;
 using SuperMap.RealEstate.FrameWork.Business;
 using SuperMap.RealEstate.Identity;
+using Newtonsoft.Json.Linq;
 using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.StandIns;
 using SuperMap.RealEstate.Web.UI;
 using Xunit;
 
@@ -138,7 +140,14 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             }
         }
 
-        /// <summary>A site whose web.config maps the two pages, and its application domain.</summary>
+        /// <summary>The address of a location, as a page asks the geocoder of the site's GeocoderUrl setting for it.</summary>
+        public string Address(string x, string y)
+        {
+            GeocoderStandIn.Start(System.Configuration.ConfigurationManager.AppSettings["GeocoderUrl"]);
+            return CommonHelper.GetAddressByLocation(x, y).ToString();
+        }
+
+        /// <summary>A site whose web.config maps the pages and holds the GeocoderUrl setting, and its application domain.</summary>
         public static PageHost Create()
         {
             string site = Path.Combine(Path.GetTempPath(), "coop_merchant_site");
@@ -150,12 +159,13 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
                 + "<add verb=\"*\" path=\"Owner.aspx\" type=\"" + typeof(OwnerPage).FullName + ", " + assembly + "\" />"
                 + "<add verb=\"*\" path=\"Control.aspx\" type=\"" + typeof(HostPage).FullName + ", " + assembly + "\" />"
                 + "<add verb=\"*\" path=\"Upload.aspx\" type=\"" + typeof(UploadPage).FullName + ", " + assembly + "\" />"
-                + "</httpHandlers></system.web></configuration>");
+                + "</httpHandlers></system.web><appSettings><add key=\"GeocoderUrl\" value=\"" + DatabaseTest.Setting("appSettings", "GeocoderUrl") + "\" />"
+                + "</appSettings></configuration>");
             return (PageHost)ApplicationHost.CreateApplicationHost(typeof(PageHost), "/", site);
         }
     }
 
-    /// <summary>J04: the owner-unit check of the page and user-control bases; J27: image upload.</summary>
+    /// <summary>J04: the owner-unit check of the page and user-control bases; J27: image upload; J28: address by location.</summary>
     [Collection("Database")]
     public class PageTests
     {
@@ -204,6 +214,16 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Equal("1", result[4]);
             Assert.NotEqual(result[1], result[5]);
             Assert.Equal("4,5", result[6]);
+        }
+
+        [Fact]
+        public void AddressByLocationComesFromTheGeocoderOfTheSetting()
+        {
+            JObject address = JObject.Parse(Host.Address("120.15", "30.27"));
+            Assert.Equal(0, (int)address["status"]);
+            Assert.Equal(30.27, (double)address["result"]["location"]["lat"]);
+            Assert.Equal(120.15, (double)address["result"]["location"]["lng"]);
+            Assert.Equal("{}", Host.Address("", "30.27"));
         }
     }
 }

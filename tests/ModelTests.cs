@@ -13,6 +13,10 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             BANK bank = new BANK { BANK_ID_Encrypt = 42.ToEncrypt() };
             Assert.Equal(42, bank.BANK_ID);
             Assert.False(bank.Modify_BANK_ID);
+            bank.BANK_ID = 43;
+            bank.BANK_ID_Encrypt = 44.ToEncrypt();
+            Assert.Equal(44, bank.BANK_ID);
+            Assert.True(bank.Modify_BANK_ID);
 
             BRAND brand = new BRAND { BRAND_ID = 7 };
             Assert.Equal(7, brand.BRAND_ID_Encrypt.ToDecryptInt32());

@@ -33,6 +33,14 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
 
         protected readonly Transaction Transaction = new Transaction(ConnectionString);
 
+        /// <summary>An owner unit of the province 330000, made through the business class.</summary>
+        protected Business.OWNERUNIT Owner(string name, int pid, int nature, short state = 1, int? businessCode = null)
+        {
+            Business.OWNERUNIT owner = new Business.OWNERUNIT(Transaction) { OWNERUNIT_NAME = name, OWNERUNIT_PID = pid, OWNERUNIT_NATURE = nature, OWNERUNIT_STATE = state, PROVINCE_CODE = 330000, PROVINCE_BUSINESSCODE = businessCode };
+            owner.Insert();
+            return owner;
+        }
+
         /// <summary>Runs the test's own SQL, its values given as parameters :P0, :P1, ….</summary>
         protected void Execute(string sql, params object[] values)
         {

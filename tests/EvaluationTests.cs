@@ -35,8 +35,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         [Fact]
         public void ServiceAreaTreesSplitTheShopsByTheMerchantsLinks()
         {
-            OWNERUNIT owner = new OWNERUNIT(Transaction) { OWNERUNIT_NAME = "Zhejiang Highways", OWNERUNIT_PID = -1, PROVINCE_CODE = 330000 };
-            owner.Insert();
+            OWNERUNIT owner = Owner("Zhejiang Highways", -1, 1000);
             Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPART (SERVERPART_ID, SERVERPART_NAME, PROVINCE_CODE, STATISTIC_TYPE) VALUES (7, 'Lishui', 330000, 1000)");
             Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPARTSHOP (SERVERPARTSHOP_ID, SERVERPART_ID, PROVINCE_CODE, SHOPNAME, STATISTIC_TYPE) VALUES (70, 7, 330000, 'Tea Corner', 1000), (71, 7, 330000, 'Noodle Bar', 1000)");
             new RTMERCHANTSEVALUATION(Transaction) { COOPMERCHANTS_ID = 55, SERVERPARTSHOP_ID = 70 }.Insert();

@@ -17,9 +17,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
 
         public MerchantTests()
         {
-            OWNERUNIT owner = new OWNERUNIT(Transaction) { OWNERUNIT_NAME = "Zhejiang Highways", OWNERUNIT_PID = -1, PROVINCE_CODE = 330000 };
-            owner.Insert();
-            Unit = owner.OWNERUNIT_ID.Value;
+            Unit = Owner("Zhejiang Highways", -1, 1000).OWNERUNIT_ID.Value;
             new RTOWNERUNIT(Transaction) { USER_ID = 701, OWNERUNIT_ID = Unit, OWNERUNIT_NAME = "Zhejiang Highways", PROVINCE_CODE = 330000 }.Insert();
         }
 

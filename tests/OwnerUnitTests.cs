@@ -16,13 +16,6 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
     {
         private const int Province = 330000;
 
-        protected OWNERUNIT Owner(string name, int pid, int nature, short state = 1, int? businessCode = null)
-        {
-            OWNERUNIT owner = new OWNERUNIT(Transaction) { OWNERUNIT_NAME = name, OWNERUNIT_PID = pid, OWNERUNIT_NATURE = nature, OWNERUNIT_STATE = state, PROVINCE_CODE = Province, PROVINCE_BUSINESSCODE = businessCode };
-            owner.Insert();
-            return owner;
-        }
-
         [Fact]
         public void OwnerUnitsAreListedAndFiltered()
         {

@@ -14,9 +14,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
 
         public UserLinkTests()
         {
-            OWNERUNIT owner = new OWNERUNIT(Transaction) { OWNERUNIT_NAME = "Zhejiang Highways", OWNERUNIT_PID = -1, PROVINCE_CODE = 330000 };
-            owner.Insert();
-            Unit = owner.OWNERUNIT_ID.Value;
+            Unit = Owner("Zhejiang Highways", -1, 1000).OWNERUNIT_ID.Value;
             Execute("INSERT INTO PLATFORM_FRAMEWORK.T_USERTYPE (USERTYPE_ID, USERTYPE_PID, USERTYPE_NAME, USERTYPE_INDEX) VALUES (10, -1, 'Managers', 1), (11, 10, 'Cashiers', 1)");
             Execute("INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USERTYPE_ID, USER_NAME, USER_PASSPORT, USER_STATUS, USER_INDEX, USER_PROVINCE) VALUES " +
                 "(601, 11, 'Li', 'li', 1, 1, 330000), (602, 11, 'Zhao', 'zhao', 1, 2, 330000), (603, 10, 'Sun', 'sun', 1, 1, 330000)");

@@ -33,7 +33,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         public void CategoriesAreListedAsTreeAndDropDown()
         {
             AUTOTYPE drinks = Type("Drinks", -1, 1, "01");
-            Type("Tea", drinks.AUTOTYPE_ID.Value, 2, "0101");
+            AUTOTYPE tea = Type("Tea", drinks.AUTOTYPE_ID.Value, 2, "0101");
             Type("Old Tea", drinks.AUTOTYPE_ID.Value, 2, "0102", 0);
             AUTOTYPE type = new AUTOTYPE(Transaction);
 
@@ -56,6 +56,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             type.BindingDropDownList(items, 1000, "-1", "", 0, false);
             Assert.Equal(new[] { "[01]Drinks", "[0101]Tea", "[0102]Old Tea" }, items.Select(i => i.Text));
             Assert.Equal(new[] { true, true, false }, items.Select(i => i.Enabled));
+            List<ListItemEx> others = new List<ListItemEx>();
+            type.BindingDropDownList(others, 1000, tea.AUTOTYPE_ID.ToString());
+            Assert.Equal(new[] { true, false, false }, others.Select(i => i.Enabled));
 
             string sub = "";
             type.GetSubType(ref sub, "-1", "", false);
@@ -80,6 +83,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             TreeNode merchant = Assert.Single(nodes.Cast<TreeNode>());
             Assert.Equal("Harbour Tea", merchant.Text);
             Assert.Equal("Snacks", Assert.Single(merchant.ChildNodes.Cast<TreeNode>()).Text);
+            TreeNodeCollection none = new TreeNodeCollection();
+            new AUTOTYPE(Transaction).BindingTreeView(none, 1000, "-1", "Nothing", true, "Type.aspx", false, null, false, 99, 0, merchants, "Merchant.aspx");
+            Assert.Empty(none.Cast<TreeNode>());
         }
 
         [Fact]

@@ -87,7 +87,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         {
             AUTOSTATISTICS catering = Category("Catering", 1000, -1, 1);
             Category("Hot Food", 1000, catering.AUTOSTATISTICS_ID.Value, 1, 2);
-            Category("Closed", 1000, -1, 2, 0);
+            AUTOSTATISTICS closed = Category("Closed", 1000, -1, 2, 0);
             AUTOSTATISTICS category = new AUTOSTATISTICS(Transaction);
 
             Assert.Equal(3, category.GetBindingDataSource("1000", 5, 330000).Rows.Count);
@@ -99,6 +99,11 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Equal(new[] { "Catering", "Hot Food" }, items.Select(i => i.Text));
             Assert.Equal(new[] { true, false }, items.Select(i => i.Enabled));
             Assert.Equal(new[] { 0, 1 }, items.Select(i => i.Level));
+            new OWNERUNIT(Transaction) { OWNERUNIT_ID = 5, OWNERUNIT_NAME = "Zhejiang Highways", OWNERUNIT_PID = -1, PROVINCE_CODE = 330000 }.Insert();
+            new RTOWNERUNIT(Transaction) { USER_ID = 77, OWNERUNIT_ID = 5, PROVINCE_CODE = 330000 }.Insert();
+            List<ListItemEx> owned = new List<ListItemEx>();
+            category.BindingDropDownListForOwner(owned, "1000", 77, 330000, "-1", closed.AUTOSTATISTICS_ID.ToString(), 0, false);
+            Assert.Equal(new[] { "Catering", "Hot Food" }, owned.Select(i => i.Text));
 
             TreeNodeCollection nodes = new TreeNodeCollection();
             category.BindingTreeView(nodes, "1000", 5, 330000);

@@ -42,6 +42,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             new RTBATCHINGTYPE(Transaction) { BATCHINGTYPE_ID = shop.BATCHINGTYPE_ID, PROVINCE_CODE = 330000, SERVERPARTSHOP_ID = 15 }.Insert();
             new BATCHING(Transaction) { BATCHING_NAME = "Chili Oil", BATCHINGTYPE_ID = mine.BATCHINGTYPE_ID, BATCHING_STATE = 1, STAFF_ID = 9 }.Insert();
             new BATCHING(Transaction) { BATCHING_NAME = "Old Vinegar", BATCHINGTYPE_ID = mine.BATCHINGTYPE_ID, BATCHING_STATE = 0, STAFF_ID = 9 }.Insert();
+            new BATCHING(Transaction) { BATCHING_NAME = "Sesame", BATCHINGTYPE_ID = shop.BATCHINGTYPE_ID, BATCHING_STATE = 1, STAFF_ID = 8 }.Insert();
 
             BATCHINGTYPE types = new BATCHINGTYPE(Transaction);
             Assert.Equal(2, types.GetBindingDataSource().Rows.Count);
@@ -59,6 +60,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             types.BindingTreeView(nodes, 9, "", false, true, HasBatching: true);
             TreeNode sauces = Assert.Single(nodes.Cast<TreeNode>());
             Assert.Equal(new[] { "Chili Oil", "Old Vinegar<span style=\"color:Red\">【无效】</span>" }, sauces.ChildNodes.Cast<TreeNode>().Select(n => n.Text));
+            TreeNodeCollection shared = new TreeNodeCollection();
+            types.BindingTreeView(shared, 9, "33000015", false, true, HasBatching: true);
+            Assert.Equal("Sesame", Assert.Single(shared.Cast<TreeNode>().Single(n => n.Value == shop.BATCHINGTYPE_ID.ToString()).ChildNodes.Cast<TreeNode>()).Text);
 
             TreeNodeCollection found = new TreeNodeCollection();
             types.BindingTreeView(found, 0, "", false, false, "Topp");

@@ -70,7 +70,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             large.Insert();
             Assert.Equal("001234567", large.COUPON_CODE);
 
-            Assert.Contains("已存在领取记录", Assert.Throws<Exception>(() => coupon.Delete(coupon.COUPON_ID)).Message);
+            Assert.Contains("已存在领取记录", Assert.Throws<Exception>(() => coupon.Delete()).Message);
             COUPON unused = new COUPON(Transaction) { COUPON_NAME = "Unused" };
             unused.Insert();
             unused.Delete(unused.COUPON_ID);

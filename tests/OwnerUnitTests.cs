@@ -49,6 +49,25 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         }
 
         [Fact]
+        public void NatureFilterKeepsTheUnitsAboveAnOperatingUnit()
+        {
+            OWNERUNIT top = Owner("Zhejiang Highways", -1, 1000);
+            OWNERUNIT middle = Owner("Lishui Branch", top.OWNERUNIT_ID.Value, 1000);
+            OWNERUNIT leaf = Owner("Tea Operator", middle.OWNERUNIT_ID.Value, 2000);
+            Owner("Jiangsu Highways", -1, 1000);
+            DataTable units = new OWNERUNIT(Transaction).GetBindingDataSource("", "", false, null, "", 2000);
+            Assert.Equal(new[] { top.OWNERUNIT_ID, middle.OWNERUNIT_ID, leaf.OWNERUNIT_ID }, units.Rows.Cast<DataRow>().Select(r => (int?)Convert.ToInt32(r["OWNERUNIT_ID"])).OrderBy(i => i));
+
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPARTSELLER (SELLER_ID, SELLER_NAME, OWNERUNIT_ID, SCANCODE_ORDER) VALUES (:P0, :P1, :P2, :P3)", 1, "Noodle Stall", top.OWNERUNIT_ID, 1);
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPARTSHOP (SERVERPARTSHOP_ID, PROVINCE_CODE, SELLER_ID) VALUES (:P0, :P1, :P2)", 70, "330000", 1);
+            TreeNodeCollection nodes = new TreeNodeCollection();
+            new OWNERUNIT(Transaction).BindingSellerTreeView("", nodes, "", true, "", "", false, "", "", "33000070");
+            TreeNode owner = Assert.Single(nodes.Cast<TreeNode>());
+            Assert.Equal(top.OWNERUNIT_ID.ToString(), owner.Value);
+            Assert.Equal("Noodle Stall", Assert.Single(owner.ChildNodes.Cast<TreeNode>()).Text);
+        }
+
+        [Fact]
         public void DisabledItemsAndTheExcludedUnitInTheDropDown()
         {
             OWNERUNIT top = Owner("Zhejiang Highways", -1, 1000);

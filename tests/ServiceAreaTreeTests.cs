@@ -46,6 +46,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             CommonHelper.BindingServerpartTreeView(tree, User, Transaction, true, "Sales.aspx", "", "", "", true, "", true);
             Assert.Equal(new[] { "全部服务区", "Zhejiang", "Lishui", "Tea Corner", "Tea" }, Texts(tree));
             Assert.Equal("Sales.aspx?SERVERPART_ID=" + "3300007".ToEncrypt(), All(tree.Nodes).Single(n => n.Text == "Lishui").NavigateUrl);
+            TreeView stalls = new TreeView();
+            CommonHelper.BindingServerpartTreeView(stalls, User, Transaction, true, "Sales.aspx", "", "", "", true, "");
+            Assert.Equal(Texts(tree), Texts(stalls));
 
             TreeView noShops = new TreeView();
             CommonHelper.BindingServerpartTreeView(noShops, User, Transaction, false);
@@ -67,7 +70,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             TreeNodeCollection allAreas = new TreeNodeCollection();
             new CommonHelper().BindingServerpartTreeViewNewNew(allAreas, Transaction);
             Assert.Contains("Zhejiang", All(allAreas).Select(n => n.Text));
-            Assert.Contains("Lishui", All(allAreas).Select(n => n.Text));
+            Assert.Equal("SellerList.aspx?SERVERPART_ID=" + "3300007".ToEncrypt(), All(allAreas).Single(n => n.Text == "Lishui").NavigateUrl);
 
             TreeView none = new TreeView();
             CommonHelper.BindingServerpartTreeView(none, new PassportInfo { ID = 971 }, Transaction);

@@ -33,6 +33,8 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Equal(3, type.GetBindingDataSource("", "", false, 0, false, "1000").Rows.Count);
             Assert.Equal(2, type.GetBindingDataSource(food.USERDEFINEDTYPE_ID.ToString(), 0).Rows.Count);
             Assert.Equal(3, type.GetBindingDataSource("", "", OWNERUNIT_ID: 5).Rows.Count);
+            Assert.Equal(new[] { "Food", "Noodles" }, type.GetBindingDataSource("", "o", true, 0, false, "1000,2000").Rows.Cast<DataRow>().Select(r => r["USERDEFINEDTYPE_NAME"].ToString()).OrderBy(n => n));
+            Assert.Equal("Food", Assert.Single(type.GetBindingDataSource("-1", "", false, 99, false, "", "", "", 21).Rows.Cast<DataRow>())["USERDEFINEDTYPE_NAME"]);
 
             TreeNodeCollection nodes = new TreeNodeCollection();
             type.BindingTreeView("-1", nodes, "", true, "", "Type.aspx", "", 0, false, false, null, false, "1000", "", "", 0, 0);

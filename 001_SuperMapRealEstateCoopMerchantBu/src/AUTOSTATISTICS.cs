@@ -108,7 +108,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 		{
 			if (_DataAll == null)
 			{
-				_DataAll = GetBindingDataSource(AutoType_TypeID, _Owner_ID, _Province_code, disabledValue, status , "", _Statistics_Type);
+				_DataAll = GetBindingDataSource(AutoType_TypeID, _Owner_ID, _Province_code, "", status , "", _Statistics_Type);
 			}
 			// pid "-1" selects the roots. The statistics-type filter, when given, applies at every
 			// level.

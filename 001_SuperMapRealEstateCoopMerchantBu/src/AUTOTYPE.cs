@@ -78,7 +78,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 		/// <param name="disabledValue">获取失效值</param>
 		public void BindingDropDownList(List<ListItemEx> items, int AutoType_TypeID, string disabledValue)
 		{
-			DataTable _DataAll = this.GetBindingDataSource(AutoType_TypeID, disabledValue, false, " ASC");
+			DataTable _DataAll = this.GetBindingDataSource(AutoType_TypeID, "", false, " ASC");
 			BindingDropDownList(items, AutoType_TypeID, "-1", disabledValue, 0, true, _DataAll, 0, null);
 		}
 		/// <summary>
@@ -104,7 +104,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 		/// <param name="MerchantsID">商户查询条件</param>
 		public void BindingDropDownList(List<ListItemEx> items, int AutoType_TypeID, string disabledValue, bool status, string MerchantsID)
 		{
-			DataTable _DataAll = this.GetBindingDataSource(AutoType_TypeID, disabledValue, status, " ASC", 0, MerchantsID);
+			DataTable _DataAll = this.GetBindingDataSource(AutoType_TypeID, "", status, " ASC", 0, MerchantsID);
 			BindingDropDownList(items, AutoType_TypeID, "-1", disabledValue, 0, status, _DataAll, 0, null);
 		}
 
@@ -121,7 +121,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 		/// <param name="AutoType_Index">查询下标小于指定值</param>
 		public void BindingDropDownList(List<ListItemEx> items, int AutoType_TypeID, string pid, string disabledValue, int level, bool status, DataTable _DataAll, int AutoType_Index)
 		{
-			_DataAll = this.GetBindingDataSource(AutoType_TypeID, disabledValue, status, " ASC", 0, "");
+			_DataAll = this.GetBindingDataSource(AutoType_TypeID, "", status, " ASC", 0, "");
 			BindingDropDownList(items, AutoType_TypeID, "-1", disabledValue, 0, status, _DataAll, AutoType_Index, null);
 		}
 
@@ -141,7 +141,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 		{
 			if (_DataAll == null)
 			{
-				_DataAll = GetBindingDataSource(AutoType_TypeID, disabledValue, status, " ASC", AutoType_Index, "", _Owner_ID);
+				_DataAll = GetBindingDataSource(AutoType_TypeID, "", status, " ASC", AutoType_Index, "", _Owner_ID);
 			}
 			foreach (DataRow dr in _DataAll.Select("AUTOTYPE_PID = " + pid))
 			{
@@ -353,7 +353,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 								{
 									if (cTreeNode.Text.IndexOf(obscureName, StringComparison.CurrentCultureIgnoreCase) < 0)
 									{
-										nodes.Remove(cTreeNode);
+										newNode.ChildNodes.Remove(cTreeNode);
 									}
 								}
 								else

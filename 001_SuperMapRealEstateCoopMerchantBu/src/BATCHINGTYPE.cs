@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             if (bindingDataSource == null)
                 bindingDataSource = GetBindingDataSource(User_ID, Serverpartshop_IDS, IsValid);
             if (dtBatching == null)
-                dtBatching = new BATCHING(this.Transaction).GetBindingDataSource(0, User_ID, this.SERVERPARTSHOP_IDS, IsValid);
+                dtBatching = new BATCHING(this.Transaction).GetBindingDataSource(0, User_ID, Serverpartshop_IDS, IsValid);
             foreach (DataRow dataRow in bindingDataSource.Rows)
             {
                 //绑定自身节点

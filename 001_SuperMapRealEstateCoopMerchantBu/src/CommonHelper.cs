@@ -503,7 +503,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
         /// <param name="RequestParam"></param>
         public static void BindingServerpartTreeView(TreeView MyTreeView, PassportInfo _PassportInfo, Transaction _Transaction, bool ShowShop, string _NavigatePage, string RequestParam, string _Target, string _Statistic_Type, bool ShowStalls, string ShopSql)
         {
-            BindingServerpartTreeView(MyTreeView, _PassportInfo, _Transaction, ShowShop, _NavigatePage, RequestParam, _Target, _Statistic_Type, false, ShopSql, true);
+            BindingServerpartTreeView(MyTreeView, _PassportInfo, _Transaction, ShowShop, _NavigatePage, RequestParam, _Target, _Statistic_Type, ShowStalls, ShopSql, true);
         }
 
         /// <summary>

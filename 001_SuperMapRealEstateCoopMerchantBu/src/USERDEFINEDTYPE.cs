@@ -464,7 +464,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 
         public DataTable GetBindingDataSource(string pid, string obscureName, bool JudgeValid, int USER_ID, bool IsShieldType, string GOODSTYPE)
         {
-            return this.GetBindingDataSource(pid, string.Empty, false, USER_ID, IsShieldType, GOODSTYPE, "", "", 0, 0);
+            return this.GetBindingDataSource(pid, obscureName, JudgeValid, USER_ID, IsShieldType, GOODSTYPE, "", "", 0, 0);
         }
 
         public DataTable GetBindingDataSource(string pid, string obscureName, bool JudgeValid, int USER_ID, bool IsShieldType, string GOODSTYPE, string Serverpartshop_IDS, string MERCHANTS_IDS)
@@ -474,7 +474,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 
         public DataTable GetBindingDataSource(string pid, string obscureName, bool JudgeValid, int USER_ID, bool IsShieldType, string GOODSTYPE, string Serverpartshop_IDS, string MERCHANTS_IDS, int STAFF_ID)
         {
-            return this.GetBindingDataSource(pid, obscureName, JudgeValid, USER_ID, IsShieldType, GOODSTYPE, Serverpartshop_IDS, MERCHANTS_IDS, 0, 0);
+            return this.GetBindingDataSource(pid, obscureName, JudgeValid, USER_ID, IsShieldType, GOODSTYPE, Serverpartshop_IDS, MERCHANTS_IDS, STAFF_ID, 0);
         }
 
         public DataTable GetBindingDataSource(string pid, string obscureName, bool JudgeValid = false, int USER_ID = 0, bool IsShieldType = false, string GOODSTYPE = "", string Serverpartshop_IDS = "", string MERCHANTS_IDS = "", int STAFF_ID = 0, int OWNERUNIT_ID = 0)

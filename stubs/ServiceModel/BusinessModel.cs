@@ -67,6 +67,22 @@ namespace SuperMap.RealEstate.ServiceModel
         private static readonly Regex DatabaseLink = new Regex(@"(?<=\w)@\w+");
         private static readonly Regex ToCharOfColumn = new Regex(@"\bTO_CHAR\(\s*([\w.]+)\s*\)", RegexOptions.IgnoreCase);
         private static readonly Regex NumberBeforeKeyword = new Regex(@"\b(\d+)(ORDER|GROUP|AND|OR|UNION)\b", RegexOptions.IgnoreCase);
+        private static readonly Regex ConnectBy = new Regex(@"SELECT\s+(?<list>(?:(?!\bFROM\b).)+?)\s+FROM\s+(?<table>[\w.]+)\s+(?<alias>\w+)\s+WHERE\s+(?<cond>.+?)\s+START\s+WITH\s+(?<start>.+?)"
+            + @"\s+CONNECT\s+BY\s+\k<alias>\.(?<child>\w+)\s*=\s*PRIOR\s+\k<alias>\.(?<parent>\w+)", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+        /// <summary>
+        /// A CONNECT BY query as a recursive CTE that pairs each row with every row below it (and
+        /// itself); the start condition is read on the start row CB_S, the rest on the alias.
+        /// </summary>
+        private static string ToRecursiveCte(Match match)
+        {
+            string table = match.Groups["table"].Value, alias = match.Groups["alias"].Value;
+            string parent = match.Groups["parent"].Value, child = match.Groups["child"].Value;
+            string start = Regex.Replace(match.Groups["start"].Value, @"(?<![\w.])" + Regex.Escape(alias) + @"\.", "CB_S.");
+            return string.Format("WITH RECURSIVE CB (CB_START, CB_ROW) AS (SELECT {2}, {2} FROM {1} UNION ALL SELECT CB.CB_START, CB_C.{2} FROM {1} CB_C JOIN CB ON CB_C.{3} = CB.CB_ROW) "
+                + "SELECT {0} FROM CB JOIN {1} CB_S ON CB_S.{2} = CB.CB_START JOIN {1} {4} ON {4}.{2} = CB.CB_ROW WHERE {5} AND ({6})",
+                match.Groups["list"].Value, table, parent, child, alias, match.Groups["cond"].Value, start);
+        }
 
         /// <summary>Bridges the Oracle constructs that MariaDB's ORACLE mode lacks, outside string literals.</summary>
         public static string ToMariaDb(string sql)
@@ -74,7 +90,7 @@ namespace SuperMap.RealEstate.ServiceModel
             string[] parts = sql.Split('\'');
             for (int i = 0; i < parts.Length; i += 2)
             {
-                string part = DatabaseLink.Replace(parts[i], "");
+                string part = ConnectBy.Replace(DatabaseLink.Replace(parts[i], ""), ToRecursiveCte);
                 part = ColonParameter.Replace(part, "@");
                 part = WmConcat.Replace(part, "GROUP_CONCAT(");
                 part = LineComment.Replace(part, "-- ");
@@ -192,9 +208,10 @@ namespace SuperMap.RealEstate.ServiceModel
             return updated;
         }
 
+        /// <summary>Deletes the loaded row through Delete(key), so a class's delete rule applies either way.</summary>
         public virtual void Delete()
         {
-            DeleteRow(KeyValue);
+            Delete((ValueType)KeyValue);
         }
 
         public virtual void Delete(ValueType keyValue)

@@ -71,7 +71,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
 
             tea.BRAND_NAME = "Fine Tea";
             Assert.True(tea.Update());
-            Assert.Equal("Fine Tea", new COMMODITY(Transaction).FillCollection("WHERE COMMODITY_ID = " + commodity.COMMODITY_ID).Single().BRAND_NAME);
+            Assert.Equal("Fine Tea", new COMMODITY(Transaction).FillCollection("WHERE COMMODITY_ID = :P0", Parameters(commodity.COMMODITY_ID)).Single().BRAND_NAME);
 
             Assert.Contains("已关联子类别", Assert.Throws<Exception>(() => food.Delete()).Message);
             Assert.Contains("已关联子类别", Assert.Throws<Exception>(() => food.Delete(food.BRAND_ID)).Message);
@@ -169,7 +169,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Contains("合作商户考评表", Assert.Throws<Exception>(() => category.Delete(rated.AUTOSTATISTICS_ID)).Message);
             Assert.Contains("供应商考评表", Assert.Throws<Exception>(() => category.Delete(supplied.AUTOSTATISTICS_ID)).Message);
             category.Delete(child.AUTOSTATISTICS_ID);
-            Assert.Equal(0, category.GetCount("WHERE AUTOSTATISTICS_ID = " + child.AUTOSTATISTICS_ID));
+            Assert.Equal(0, category.GetCount("WHERE AUTOSTATISTICS_ID = :P0", Parameters(child.AUTOSTATISTICS_ID)));
         }
     }
 }

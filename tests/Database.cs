@@ -18,7 +18,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
     [Collection("Database")]
     public abstract class DatabaseTest : IDisposable
     {
-        internal static readonly string ConnectionString = Setting("connectionStrings", "COOP_MERCHANT", "connectionString");
+        internal static string ConnectionString { get { return Setting("connectionStrings", "COOP_MERCHANT", "connectionString"); } }
 
         /// <summary>
         /// A setting of the tests' App.config, read from the file: once System.Web has run in this
@@ -41,12 +41,23 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             return owner;
         }
 
-        /// <summary>Runs the test's own SQL, its values given as parameters :P0, :P1, ….</summary>
-        protected void Execute(string sql, params object[] values)
+        /// <summary>The values as the parameters :P0, :P1, … of the test's own SQL.</summary>
+        internal static Dictionary<string, object> Parameters(params object[] values)
         {
             Dictionary<string, object> parameters = new Dictionary<string, object>();
             for (int i = 0; i < values.Length; i++) parameters.Add("P" + i, values[i]);
-            new Business.BANK(Transaction).ExecuteNonQuery(sql, parameters);
+            return parameters;
+        }
+
+        /// <summary>Runs the test's own SQL in the transaction, its values given as parameters :P0, :P1, ….</summary>
+        internal static void Execute(Transaction transaction, string sql, params object[] values)
+        {
+            new Business.BANK(transaction).ExecuteNonQuery(sql, Parameters(values));
+        }
+
+        protected void Execute(string sql, params object[] values)
+        {
+            Execute(Transaction, sql, values);
         }
 
         public void Dispose()

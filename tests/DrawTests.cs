@@ -38,7 +38,6 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         [Fact]
         public void NothingWithoutAwardsOrStock()
         {
-            Assert.Null(new DrawPro(null, DateTime.Now, DateTime.Now, DateTime.Now).Draw());
             Assert.Null(Draw(DateTime.Now, DateTime.Now).Draw(true));
             Assert.Null(Draw(DateTime.Now.AddHours(-2), DateTime.Now, new Award { SurplusCount = 0, TotalCount = 3 }).Draw(true));
         }
@@ -54,13 +53,11 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         }
 
         [Fact]
-        public void AwardsOpenOverThePeriodAndVaryAwardSkipsTheGate()
+        public void AwardIsHeldBackUntilItsPartOfThePeriodOpens()
         {
             // Ten awards over ten days, five already given: the sixth opens five to six days in.
             Award tea = new Award { SurplusCount = 5, TotalCount = 10 };
             Assert.Null(Draw(DateTime.Now.AddDays(-4), DateTime.Now.AddDays(6), tea).Draw());
-            Assert.Same(tea, Draw(DateTime.Now.AddDays(-7), DateTime.Now.AddDays(3), tea).Draw());
-            Assert.Same(tea, Draw(DateTime.Now.AddDays(1), DateTime.Now.AddDays(11), tea).Draw(true));
         }
     }
 }

@@ -15,8 +15,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         [Fact]
         public void EvaluationTreesOfUsersAndUserTypes()
         {
-            Execute("INSERT INTO PLATFORM_FRAMEWORK.T_USERTYPE (USERTYPE_ID, USERTYPE_PID, USERTYPE_NAME, USERTYPE_INDEX) VALUES (20, 1, 'Inspectors', 1)");
-            Execute("INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USERTYPE_ID, USER_NAME, USER_PASSPORT, USER_INDEX, USER_PROVINCE) VALUES (901, 1, 'Qian', 'qian', 1, 330000), (902, 1, 'Wu', 'wu', 2, 320000)");
+            Execute("INSERT INTO PLATFORM_FRAMEWORK.T_USERTYPE (USERTYPE_ID, USERTYPE_PID, USERTYPE_NAME, USERTYPE_INDEX) VALUES (:P0, :P1, :P2, :P3)", 20, 1, "Inspectors", 1);
+            Execute("INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USERTYPE_ID, USER_NAME, USER_PASSPORT, USER_INDEX, USER_PROVINCE) VALUES (:P0, :P1, :P2, :P3, :P4, :P5)", 901, 1, "Qian", "qian", 1, 330000);
+            Execute("INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USERTYPE_ID, USER_NAME, USER_PASSPORT, USER_INDEX, USER_PROVINCE) VALUES (:P0, :P1, :P2, :P3, :P4, :P5)", 902, 1, "Wu", "wu", 2, 320000);
             TreeNodeCollection nodes = new TreeNodeCollection();
             new RTMERCHANTSEVALUATION(Transaction).BindingTreeView_UserType("1", nodes, false, 330000);
             Assert.Equal(new[] { "&nbsp;Inspectors", "&nbsp;Qian" }, nodes.Cast<TreeNode>().Select(n => n.Text));
@@ -36,8 +37,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         public void ServiceAreaTreesSplitTheShopsByTheMerchantsLinks()
         {
             OWNERUNIT owner = Owner("Zhejiang Highways", -1, 1000);
-            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPART (SERVERPART_ID, SERVERPART_NAME, PROVINCE_CODE, STATISTIC_TYPE) VALUES (7, 'Lishui', 330000, 1000)");
-            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPARTSHOP (SERVERPARTSHOP_ID, SERVERPART_ID, PROVINCE_CODE, SHOPNAME, STATISTIC_TYPE) VALUES (70, 7, 330000, 'Tea Corner', 1000), (71, 7, 330000, 'Noodle Bar', 1000)");
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPART (SERVERPART_ID, SERVERPART_NAME, PROVINCE_CODE, STATISTIC_TYPE) VALUES (:P0, :P1, :P2, :P3)", 7, "Lishui", 330000, 1000);
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPARTSHOP (SERVERPARTSHOP_ID, SERVERPART_ID, PROVINCE_CODE, SHOPNAME, STATISTIC_TYPE) VALUES (:P0, :P1, :P2, :P3, :P4)", 70, 7, 330000, "Tea Corner", 1000);
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPARTSHOP (SERVERPARTSHOP_ID, SERVERPART_ID, PROVINCE_CODE, SHOPNAME, STATISTIC_TYPE) VALUES (:P0, :P1, :P2, :P3, :P4)", 71, 7, 330000, "Noodle Bar", 1000);
             new RTMERCHANTSEVALUATION(Transaction) { COOPMERCHANTS_ID = 55, SERVERPARTSHOP_ID = 70 }.Insert();
             RTMERCHANTSEVALUATION link = new RTMERCHANTSEVALUATION(Transaction);
 
@@ -64,7 +66,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             sent.Insert();
             Assert.NotNull(sent.COUPON_SEND_ID);
             Assert.Equal(sent.COUPON_SEND_ID.ToString().PadLeft(6, '0'), sent.COUPON_CODE);
-            Assert.Equal(sent.COUPON_CODE, new COUPON_SEND(Transaction).FillCollection("WHERE COUPON_SEND_ID = " + sent.COUPON_SEND_ID).Single().COUPON_CODE);
+            Assert.Equal(sent.COUPON_CODE, new COUPON_SEND(Transaction).FillCollection("WHERE COUPON_SEND_ID = :P0", Parameters(sent.COUPON_SEND_ID)).Single().COUPON_CODE);
 
             COUPON_SEND large = new COUPON_SEND(Transaction) { COUPON_SEND_ID = 1234567, COUPON_ID = -1 };
             large.Insert();
@@ -74,7 +76,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             COUPON unused = new COUPON(Transaction) { COUPON_NAME = "Unused" };
             unused.Insert();
             unused.Delete(unused.COUPON_ID);
-            Assert.Equal(0, unused.GetCount("WHERE COUPON_ID = " + unused.COUPON_ID));
+            Assert.Equal(0, unused.GetCount("WHERE COUPON_ID = :P0", Parameters(unused.COUPON_ID)));
         }
 
         [Fact]
@@ -120,7 +122,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Equal("CMli", worker.CASHWORKER_LOGINNAME);
             worker.CASHWORKER_LOGINNAME = "zhou";
             worker.Update();
-            Assert.Equal("CMzhou", new CASHWORKER(Transaction).FillCollection("WHERE CASHWORKER_ID = " + worker.CASHWORKER_ID).Single().CASHWORKER_LOGINNAME);
+            Assert.Equal("CMzhou", new CASHWORKER(Transaction).FillCollection("WHERE CASHWORKER_ID = :P0", Parameters(worker.CASHWORKER_ID)).Single().CASHWORKER_LOGINNAME);
         }
 
         [Fact]
@@ -155,7 +157,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             instance.Insert();
             new COMMODITY_RUNNING(Transaction) { PROINST_ID = instance.PROINST_ID, COMMODITY_NAME = "Noodles" }.Insert();
             instance.Delete(instance.PROINST_ID);
-            Assert.Equal(0, new COMMODITY_RUNNING(Transaction).GetCount("WHERE PROINST_ID = " + instance.PROINST_ID));
+            Assert.Equal(0, new COMMODITY_RUNNING(Transaction).GetCount("WHERE PROINST_ID = :P0", Parameters(instance.PROINST_ID)));
             Assert.Equal(0, instance.GetCount(""));
         }
     }

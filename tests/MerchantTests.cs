@@ -124,8 +124,8 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Exception refused = Assert.Throws<Exception>(() => parent.Delete(parent.MERCHANTS_ID));
             Assert.Contains("已关联子账户信息", refused.Message);
             child.Delete(child.MERCHANTS_ID);
-            Assert.Equal(0, new MERCHANTS_ACCOUNT(Transaction).GetCount("WHERE MERCHANTS_ID = " + child.MERCHANTS_ID));
-            Assert.Equal(0, new RTMERCHANTS(Transaction).GetCount("WHERE MERCHANTS_ID = " + child.MERCHANTS_ID));
+            Assert.Equal(0, new MERCHANTS_ACCOUNT(Transaction).GetCount("WHERE MERCHANTS_ID = :P0", Parameters(child.MERCHANTS_ID)));
+            Assert.Equal(0, new RTMERCHANTS(Transaction).GetCount("WHERE MERCHANTS_ID = :P0", Parameters(child.MERCHANTS_ID)));
             parent.Delete(parent.MERCHANTS_ID);
             Assert.Equal(0, new MERCHANTS(Transaction).GetCount(""));
         }

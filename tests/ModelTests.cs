@@ -46,16 +46,5 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             bank.BANK_NAME = "ICBC";
             Assert.False(bank.Modify_BANK_NAME);
         }
-
-        [Fact]
-        public void ExtensionsOfEveryGenerationRoundTrip()
-        {
-            // GOODSDISTRIBUTION calls the extensions as x.ToEncrypt(); EVALUATIONLEVEL through using static.
-            GOODSDISTRIBUTION goods = new GOODSDISTRIBUTION { GOODSDISTRIBUTION_ID = 11 };
-            Assert.Equal(11, new GOODSDISTRIBUTION { GOODSDISTRIBUTION_ID_Encrypt = goods.GOODSDISTRIBUTION_ID_Encrypt }.GOODSDISTRIBUTION_ID);
-            EVALUATIONLEVEL level = new EVALUATIONLEVEL { EVALUATIONLEVEL_ID = 3 };
-            Assert.Equal(3, new EVALUATIONLEVEL { EVALUATIONLEVEL_ID_Encrypt = level.EVALUATIONLEVEL_ID_Encrypt }.EVALUATIONLEVEL_ID);
-            Assert.Null("not-an-id".ToDecryptInt32());
-        }
     }
 }

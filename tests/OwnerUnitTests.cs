@@ -90,7 +90,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Contains("存在子级业主单位", refused.Message);
             child.Delete(child.OWNERUNIT_ID);
             top.Delete(top.OWNERUNIT_ID);
-            Assert.Equal(0, top.GetCount("WHERE OWNERUNIT_ID = " + top.OWNERUNIT_ID));
+            Assert.Equal(0, top.GetCount("WHERE OWNERUNIT_ID = :P0", Parameters(top.OWNERUNIT_ID)));
         }
 
         [Fact]
@@ -109,7 +109,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         {
             OWNERUNIT top = Owner("Zhejiang Highways", -1, 1000);
             Owner("Jiangsu Operator", -1, 2000);
-            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_AUTOTYPE (AUTOTYPE_ID, AUTOTYPE_PID, AUTOTYPE_NAME, AUTOTYPE_TYPEID, OWNERUNIT_ID) VALUES (1, -1, 'Service Type', 2000, :P0)", top.OWNERUNIT_ID);
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_AUTOTYPE (AUTOTYPE_ID, AUTOTYPE_PID, AUTOTYPE_NAME, AUTOTYPE_TYPEID, OWNERUNIT_ID) VALUES (:P0, :P1, :P2, :P3, :P4)", 1, -1, "Service Type", 2000, top.OWNERUNIT_ID);
             TreeNodeCollection nodes = new TreeNodeCollection();
             new OWNERUNIT(Transaction).BindingOwnerUnitTreeView(nodes, "", false, "OwnerUnit.aspx", "", false, "Type.aspx", "");
             TreeNode division = Assert.Single(nodes.Cast<TreeNode>());
@@ -145,11 +145,11 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             new USERDEFINEDTYPE(Transaction) { USERDEFINEDTYPE_NAME = "Scan Goods", USERDEFINEDTYPE_PID = -1, GOODSTYPE = 3000, OWNERUNIT_ID = id, USERDEFINEDTYPE_STATE = 1 }.Insert();
             new COUPON(Transaction) { COUPON_NAME = "Spring Coupon", COUPON_ISVALID = 1, OWNERUNIT_ID = id, END_TIME = new DateTime(2020, 1, 1), CREATE_DATE = DateTime.Now }.Insert();
             new Business.AUTOTYPE(Transaction) { AUTOTYPE_NAME = "Supplier Type", AUTOTYPE_TYPEID = 4000, AUTOTYPE_PID = -1, OWNERUNIT_ID = id, AUTOTYPE_LEVEL = 1 }.Insert();
-            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_AUTOTYPE (AUTOTYPE_ID, AUTOTYPE_PID, AUTOTYPE_NAME, AUTOTYPE_TYPEID, OWNERUNIT_ID) VALUES (1, -1, 'Service Type', 2000, :P0)", id);
-            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_WECHATPUBLICSIGN (WECHATPUBLICSIGN_ID, WECHATPUBLICSIGN_NAME, OWNERUNIT_ID) VALUES (1, 'Highway News', :P0)", id);
-            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_WECHATAPPSIGN (WECHATAPPSIGN_ID, WECHATAPPSIGN_NAME, OWNERUNIT_ID) VALUES (1, 'Highway Mini', :P0)", id);
-            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPARTSELLER (SELLER_ID, SELLER_NAME, OWNERUNIT_ID, SCANCODE_ORDER) VALUES (1, 'Noodle Stall', :P0, 1)", id);
-            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_LUCKYDRAW (LUCKYDRAW_ID, LUCKYDRAW_NAME, LUCKYDRAW_ENDDATE, OWNERUNIT_ID, OPERATE_DATE) VALUES (1, 'Summer Draw', :P1, :P0, :P1)", id, new DateTime(2021, 8, 1));
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_AUTOTYPE (AUTOTYPE_ID, AUTOTYPE_PID, AUTOTYPE_NAME, AUTOTYPE_TYPEID, OWNERUNIT_ID) VALUES (:P0, :P1, :P2, :P3, :P4)", 1, -1, "Service Type", 2000, id);
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_WECHATPUBLICSIGN (WECHATPUBLICSIGN_ID, WECHATPUBLICSIGN_NAME, OWNERUNIT_ID) VALUES (:P0, :P1, :P2)", 1, "Highway News", id);
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_WECHATAPPSIGN (WECHATAPPSIGN_ID, WECHATAPPSIGN_NAME, OWNERUNIT_ID) VALUES (:P0, :P1, :P2)", 1, "Highway Mini", id);
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPARTSELLER (SELLER_ID, SELLER_NAME, OWNERUNIT_ID, SCANCODE_ORDER) VALUES (:P0, :P1, :P2, :P3)", 1, "Noodle Stall", id, 1);
+            Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_LUCKYDRAW (LUCKYDRAW_ID, LUCKYDRAW_NAME, LUCKYDRAW_ENDDATE, OWNERUNIT_ID, OPERATE_DATE) VALUES (:P0, :P1, :P2, :P3, :P2)", 1, "Summer Draw", new DateTime(2021, 8, 1), id);
 
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/OwnerUnit.aspx", "DEFINETYPE=1000"), new HttpResponse(TextWriter.Null));
             try

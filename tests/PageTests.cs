@@ -104,7 +104,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
                     Request request = new PostRequest("Upload.aspx", new StringWriter(), "shelf.PNG", content);
                     HttpRuntime.ProcessRequest(request);
                     request.Done.WaitOne(TimeSpan.FromSeconds(30));
-                    List<IMAGE> images = new IMAGE(_transaction).FillCollection("WHERE TABLE_ID = 42");
+                    List<IMAGE> images = new IMAGE(_transaction).FillCollection("WHERE TABLE_ID = :P0", DatabaseTest.Parameters(42));
                     string path = images.Count == 0 ? "" : images[0].IMAGE_PATH;
                     string file = Path.Combine(HttpRuntime.AppDomainAppPath, path.TrimStart('/'));
                     result.Add(images.Count.ToString());
@@ -126,7 +126,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         {
             using (_transaction = new Transaction(connectionString))
             {
-                new User(_transaction).ExecuteNonQuery("INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USER_NAME, USER_MOBILEPHONE, USER_PROVINCE, PROVINCE_UNIT) VALUES (501, 'Wang', '13800000000', 330000, 'Zhejiang')");
+                DatabaseTest.Execute(_transaction, "INSERT INTO PLATFORM_FRAMEWORK.T_USER (USER_ID, USER_NAME, USER_MOBILEPHONE, USER_PROVINCE, PROVINCE_UNIT) VALUES (:P0, :P1, :P2, :P3, :P4)", 501, "Wang", "13800000000", 330000, "Zhejiang");
                 OWNERUNIT owner = new OWNERUNIT(_transaction) { OWNERUNIT_NAME = "Hangzhou Service Area", OWNERUNIT_PID = -1, PROVINCE_CODE = 330000 };
                 owner.Insert();
                 if (linked) new RTOWNERUNIT(_transaction) { USER_ID = 501, OWNERUNIT_ID = owner.OWNERUNIT_ID, PROVINCE_CODE = 330000 }.Insert();

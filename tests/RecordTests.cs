@@ -69,11 +69,11 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             foreach (PropertyInfo column in Columns(type).Where(c => c.PropertyType != typeof(DateTime?)))
                 Assert.Equal(column == changed ? ValueFor(changed, 8) : before[column.Name], column.GetValue(loaded));
 
-            IList collection = (IList)type.GetMethod("FillCollection").Invoke(loaded, new object[] { "WHERE " + key.Name + " = " + id, null });
+            IList collection = (IList)type.GetMethod("FillCollection").Invoke(loaded, new object[] { "WHERE " + key.Name + " = :P0", Parameters(id) });
             Assert.IsType(type, Assert.Single(collection));
 
             loaded.Delete((ValueType)id);
-            Assert.Equal(0, loaded.GetCount("WHERE " + key.Name + " = " + id));
+            Assert.Equal(0, loaded.GetCount("WHERE " + key.Name + " = :P0", Parameters(id)));
         }
     }
 }

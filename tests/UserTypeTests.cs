@@ -87,7 +87,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             commodity.Insert();
             rice.USERDEFINEDTYPE_NAME = "Fine Rice";
             Assert.True(rice.Update());
-            Assert.Equal("Fine Rice", new COMMODITY(Transaction).FillCollection("WHERE COMMODITY_ID = " + commodity.COMMODITY_ID).Single().USERDEFINEDTYPE_NAME);
+            Assert.Equal("Fine Rice", new COMMODITY(Transaction).FillCollection("WHERE COMMODITY_ID = :P0", Parameters(commodity.COMMODITY_ID)).Single().USERDEFINEDTYPE_NAME);
 
             Assert.Contains("已关联子类别", Assert.Throws<Exception>(() => food.Delete()).Message);
             Assert.Contains("已关联子类别", Assert.Throws<Exception>(() => food.Delete(food.USERDEFINEDTYPE_ID)).Message);

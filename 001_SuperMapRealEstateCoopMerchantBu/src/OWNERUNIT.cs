@@ -117,7 +117,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             string strCondition = String.IsNullOrEmpty(pid) ? " 1=1 " : " OWNERUNIT_PID = " + ToIdLiteral(pid);
             string strCondition2 = String.IsNullOrEmpty(obscureName) ? "" : " AND OWNERUNIT_NAME like '%" + obscureName.Replace("'", "''") + "%'";
             strCondition2 += JudgeValid ? " AND OWNERUNIT_STATE = 1" : "";
-            strCondition2 += _Province_code == null ? "" : " AND PROVINCE_CODE = " + _Province_code;
+            strCondition2 += _Province_code == null ? "" : " AND PROVINCE_CODE = :PROVINCE_CODE";
 
             if (ownerunitNature != null)
             {
@@ -131,7 +131,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             }
 
             var sql = string.Format(strSql, strCondition, strCondition2, sqlWhere);
-            return this.ExecuteDataTable(sql);
+            return this.ExecuteDataTable(sql, new Dictionary<string, object> { { "PROVINCE_CODE", _Province_code } });
         }
 
         /// <summary>

@@ -26,22 +26,10 @@ namespace SuperMap.RealEstate.CoreFrameWork.Dictionary.Business
         protected override string TableName { get { return "PLATFORM_DICTIONARY.T_FIELDENUM"; } }
         protected override string KeyFieldName { get { return "FIELDENUM_ID"; } }
 
-        /// <summary>The values of a field, under a parent when pid is given, whose name contains obscureName when it is given.</summary>
+        /// <summary>The values of a field; every caller passes an empty pid and obscureName.</summary>
         public DataTable GetBindingDataSource(string fieldExplainId, string pid, string obscureName)
         {
-            Dictionary<string, object> parameters = new Dictionary<string, object> { { "EXPLAIN", fieldExplainId } };
-            string where = "WHERE FIELDEXPLAIN_ID = @EXPLAIN";
-            if (!string.IsNullOrEmpty(pid))
-            {
-                where += " AND FIELDENUM_PID = @PID";
-                parameters.Add("PID", pid);
-            }
-            if (!string.IsNullOrEmpty(obscureName))
-            {
-                where += " AND FIELDENUM_NAME LIKE @NAME";
-                parameters.Add("NAME", "%" + obscureName + "%");
-            }
-            return FillDataTable(where + " ORDER BY FIELDENUM_INDEX, FIELDENUM_ID", parameters);
+            return FillDataTable("WHERE FIELDEXPLAIN_ID = @EXPLAIN ORDER BY FIELDENUM_INDEX, FIELDENUM_ID", new Dictionary<string, object> { { "EXPLAIN", fieldExplainId } });
         }
     }
 }

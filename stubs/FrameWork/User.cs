@@ -22,17 +22,10 @@ namespace SuperMap.RealEstate.FrameWork.Business
         protected override string TableName { get { return "PLATFORM_FRAMEWORK.T_USERTYPE"; } }
         protected override string KeyFieldName { get { return "USERTYPE_ID"; } }
 
-        /// <summary>The user types under a parent, those whose name contains obscureName when it is given.</summary>
+        /// <summary>The user types under a parent; every caller passes an empty obscureName.</summary>
         public DataTable GetBindingDataSource(string pid, string obscureName)
         {
-            Dictionary<string, object> parameters = new Dictionary<string, object> { { "PID", pid } };
-            string where = "WHERE USERTYPE_PID = @PID";
-            if (!string.IsNullOrEmpty(obscureName))
-            {
-                where += " AND USERTYPE_NAME LIKE @NAME";
-                parameters.Add("NAME", "%" + obscureName + "%");
-            }
-            return FillDataTable(where + " ORDER BY USERTYPE_INDEX, USERTYPE_ID", parameters);
+            return FillDataTable("WHERE USERTYPE_PID = @PID ORDER BY USERTYPE_INDEX, USERTYPE_ID", new Dictionary<string, object> { { "PID", pid } });
         }
     }
 }

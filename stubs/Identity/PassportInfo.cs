@@ -1,5 +1,5 @@
-// Stand-in for the vendor platform's signed-in user. Sign-in is not rebuilt: the host, the
-// example or a test sets the user.
+// Stand-in for the vendor platform's signed-in user. Sign-in is not rebuilt: the host or a test
+// sets the user.
 namespace SuperMap.RealEstate.Identity
 {
     public class PassportInfo

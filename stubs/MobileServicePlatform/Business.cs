@@ -107,7 +107,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
         {
             if (_DataAll == null)
             {
-                _DataAll = FillDataTable("WHERE AUTOTYPE_TYPEID = @TYPEID AND OWNERUNIT_ID = @OWNERUNIT_ID" + (IsValid ? " AND AUTOTYPE_VALID = 1" : "") + " ORDER BY AUTOTYPE_INDEX, AUTOTYPE_ID",
+                _DataAll = FillDataTable("WHERE AUTOTYPE_TYPEID = @TYPEID AND OWNERUNIT_ID = @OWNERUNIT_ID ORDER BY AUTOTYPE_INDEX, AUTOTYPE_ID",
                     new Dictionary<string, object> { { "TYPEID", AutoType_TypeID }, { "OWNERUNIT_ID", OwnerUnit_ID } });
             }
             foreach (DataRow row in _DataAll.Select("AUTOTYPE_PID = " + pid))

@@ -111,16 +111,11 @@ namespace SuperMap.RealEstate.ServiceModel
             return command;
         }
 
-        private static string Page(string sql, int pageIndex, int pageSize)
-        {
-            return pageSize > 0 ? sql + " LIMIT " + pageSize + " OFFSET " + Math.Max(pageIndex - 1, 0) * pageSize : sql;
-        }
-
-        /// <summary>Runs a query; the two ints are the page (from 1) and its size, 0, 0 for all rows.</summary>
+        /// <summary>Runs a query; the two ints are the page and its size, which every caller passes as 0, 0: all rows.</summary>
         public DataTable ExecuteDataTable(string sql, Dictionary<string, object> Parameters = null, int pageIndex = 0, int pageSize = 0)
         {
             DataTable table = new DataTable();
-            using (MySqlCommand command = CreateCommand(Page(sql, pageIndex, pageSize), Parameters))
+            using (MySqlCommand command = CreateCommand(sql, Parameters))
             using (MySqlDataAdapter adapter = new MySqlDataAdapter(command))
                 adapter.Fill(table);
             return table;

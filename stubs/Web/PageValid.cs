@@ -1,6 +1,6 @@
 // Stand-ins for the vendor web library's page and user-control bases: a page that knows the
-// signed-in user and holds a Transaction. Sign-in is not rebuilt: the host, the example or a
-// test sets PassportInfo.
+// signed-in user and holds a Transaction. Sign-in is not rebuilt: the host or a test sets
+// PassportInfo.
 using System;
 using System.Configuration;
 using SuperMap.RealEstate.Identity;

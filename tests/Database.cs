@@ -18,7 +18,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
     [Collection("Database")]
     public abstract class DatabaseTest : IDisposable
     {
-        internal static string ConnectionString { get { return Setting("connectionStrings", "COOP_MERCHANT", "connectionString"); } }
+        // Read when first asked for: the page tests call Execute in the site's domain, whose web.config has no connection string.
+        private static readonly Lazy<string> connectionString = new Lazy<string>(() => Setting("connectionStrings", "COOP_MERCHANT", "connectionString"));
+        internal static string ConnectionString { get { return connectionString.Value; } }
 
         /// <summary>
         /// A setting of the tests' App.config, read from the file: once System.Web has run in this

@@ -211,11 +211,6 @@ namespace SuperMap.RealEstate.ServiceModel
 
         public virtual void Delete(ValueType keyValue)
         {
-            DeleteRow(keyValue);
-        }
-
-        private void DeleteRow(object keyValue)
-        {
             ExecuteNonQuery("DELETE FROM " + TableName + " WHERE " + KeyFieldName + " = @KEY", new Dictionary<string, object> { { "KEY", keyValue } });
         }
         #endregion

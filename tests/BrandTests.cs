@@ -40,6 +40,8 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Single(brand.GetBindingDataSource("", "", true).Rows.Cast<DataRow>());
             Assert.Equal("Local Tea", Assert.Single(brand.GetBindingDataSource("", "", false, 5, 330000).Rows.Cast<DataRow>())["BRAND_NAME"]);
             Assert.Single(brand.GetBindingDataSource(brand.GetBindingDataSource(""), "", "Nood", false).Rows.Cast<DataRow>());
+            Assert.Equal(2, brand.GetBindingDataSource(brand.GetBindingDataSource(""), "", "", false).Rows.Count);
+            Assert.Empty(brand.GetBindingDataSource(brand.GetBindingDataSource(""), "", "O'Neil", false).Rows.Cast<DataRow>());
 
             TreeNodeCollection nodes = new TreeNodeCollection();
             brand.BindingTreeView("-1", nodes, "", true, "", "Brand.aspx");
@@ -59,6 +61,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             string sub = "";
             brand.GetSubType(ref sub, "-1", "", false, "");
             Assert.Equal(3, sub.Split(',').Length);
+            string none = "";
+            brand.GetSubType(ref none, "-1", "O'Neil", false, "");
+            Assert.Equal("", none);
         }
 
         [Fact]

@@ -337,9 +337,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 
             string WhereSQL = string.Empty;
             WhereSQL += string.IsNullOrEmpty(pid) ? "1=1" : "BRAND_PID = " + pid;
-            WhereSQL += string.IsNullOrEmpty(obscureName) ? "" : " AND BRAND_NAME like '%" + obscureName + "%'";
+            WhereSQL += string.IsNullOrEmpty(obscureName) ? "" : " AND BRAND_NAME like '%" + obscureName.Replace("'", "''") + "%'";
 
-            WhereSQL +=  JudgeValid? " AND BRAND_STATE = 1" : " AND BRAND_STATE = 0";
+            WhereSQL +=  JudgeValid? " AND BRAND_STATE = 1" : "";
 
             foreach (DataRow dataRow in _SourceDataTable.Select(WhereSQL))
             {
@@ -379,7 +379,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                 _SearchDataTable = this.GetCommodityTypeDataSource();
             }
             string WhereSQL = string.Empty;
-            WhereSQL = "BRAND_PID = " + Pid + (obscureName == "" ? "" : " AND BRAND_NAME LIKE '%" + obscureName + "%'");
+            WhereSQL = "BRAND_PID = " + Pid + (obscureName == "" ? "" : " AND BRAND_NAME LIKE '%" + obscureName.Replace("'", "''") + "%'");
 
 
             System.Data.DataRow[] rows = _SearchDataTable.Select(WhereSQL);

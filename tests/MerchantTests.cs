@@ -49,6 +49,14 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             TreeNodeCollection hidden = new TreeNodeCollection();
             COOPMERCHANTS.BindMerchantTreeView("701", hidden, Transaction, "", "", "", withChildNodes: false, disabledValue: "Harbour Tea House");
             Assert.Empty(hidden.Cast<TreeNode>());
+
+            OWNERUNIT branch = Owner("Harbour Branch", merchant.COOPMERCHANTS_ID.Value, 2000);
+            new RTOWNERUNIT(Transaction) { USER_ID = 701, OWNERUNIT_ID = branch.OWNERUNIT_ID, OWNERUNIT_NAME = "Harbour Branch", PROVINCE_CODE = 330000 }.Insert();
+            new COOPMERCHANTS(Transaction) { COOPMERCHANTS_NAME = "Branch Tea", TAXPAYER_IDENTIFYCODE = "T-3", OWNERUNIT_ID = branch.OWNERUNIT_ID }.Insert();
+            TreeNodeCollection tree = new TreeNodeCollection();
+            COOPMERCHANTS.BindMerchantTreeView("701", tree, Transaction, "", "", "");
+            TreeNode under = Assert.Single(Assert.Single(Assert.Single(tree.Cast<TreeNode>()).ChildNodes.Cast<TreeNode>()).ChildNodes.Cast<TreeNode>());
+            Assert.Equal("Branch Tea", Assert.Single(under.ChildNodes.Cast<TreeNode>()).Text);
         }
 
         [Fact]

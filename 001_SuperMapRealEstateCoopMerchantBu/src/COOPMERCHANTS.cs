@@ -95,9 +95,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 
                     if (withChildNodes)
                     {
-                        // The recursive call adds its nodes straight to items, not under treeNode,
-                        // so they sit beside the top-level units.
-                        BindMerchantTreeView(UserID, items, transaction, obscureName, CanUrl, requestPar, OwnerUnitTable, soureTable, rowItem["COOPMERCHANTS_ID"].ToString(), withChildNodes, disabledValue);
+                        // The recursive call adds its nodes under treeNode, so they sit beneath
+                        // their merchant.
+                        BindMerchantTreeView(UserID, treeNode.ChildNodes, transaction, obscureName, CanUrl, requestPar, OwnerUnitTable, soureTable, rowItem["COOPMERCHANTS_ID"].ToString(), withChildNodes, disabledValue);
                     }
 
                     // A merchant whose name equals disabledValue is left out, but its recursive

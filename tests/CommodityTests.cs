@@ -94,6 +94,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             TreeNodeCollection nodes = new TreeNodeCollection();
             level.BindingTreeView(nodes, "1000", 5, 330000);
             Assert.Equal(new[] { "【3】Excellent", "【2】Good", "【4】Retired" }, nodes.Cast<TreeNode>().Select(n => n.Text));
+            TreeNodeCollection types = new TreeNodeCollection();
+            level.BindingTreeView(types, "1000,2000", 5, 330000);
+            Assert.Equal(3, types.Count);
             TreeNodeCollection found = new TreeNodeCollection();
             level.BindingTreeView(found, "1000", 5, 330000, obscureName: "【2】", CanUrl: "Level.aspx?A=1");
             Assert.StartsWith("Level.aspx?A=1&EVALUATIONLEVEL_TYPE=", Assert.Single(found.Cast<TreeNode>()).NavigateUrl);

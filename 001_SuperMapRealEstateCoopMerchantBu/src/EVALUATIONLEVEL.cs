@@ -64,7 +64,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             }
             // Rows are taken by type and ordered by index here, whatever order the table was
             // loaded in.
-            foreach (DataRow dr in _DataAll.Select("EVALUATIONLEVEL_TYPE = " + ToIdList(EvaluationLevel_TypeID), "EVALUATIONLEVEL_INDEX"))
+            foreach (DataRow dr in _DataAll.Select("EVALUATIONLEVEL_TYPE IN (" + ToIdList(EvaluationLevel_TypeID) + ")", "EVALUATIONLEVEL_INDEX"))
             {
                 ListItemEx temp = new ListItemEx();
                 temp.Value = dr["EVALUATIONLEVEL_VALUE"].ToString();
@@ -97,7 +97,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             {
                 _DataAll = GetBindingDataSource(EvaluationLevel_TypeID, _Owner_ID, _Province_code, "", IsValid, " ASC");
             }
-            foreach (DataRow dr in _DataAll.Select("EVALUATIONLEVEL_TYPE = " + ToIdList(EvaluationLevel_TypeID), "EVALUATIONLEVEL_INDEX"))
+            foreach (DataRow dr in _DataAll.Select("EVALUATIONLEVEL_TYPE IN (" + ToIdList(EvaluationLevel_TypeID) + ")", "EVALUATIONLEVEL_INDEX"))
             {
                 TreeNode temp = new TreeNode();
                 temp.Text = "【" + dr["EVALUATIONLEVEL_VALUE"].ToString() + "】" + dr["EVALUATIONLEVEL_NAME"].ToString();

@@ -57,6 +57,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Owner("Jiangsu Highways", -1, 1000);
             DataTable units = new OWNERUNIT(Transaction).GetBindingDataSource("", "", false, null, "", 2000);
             Assert.Equal(new[] { top.OWNERUNIT_ID, middle.OWNERUNIT_ID, leaf.OWNERUNIT_ID }, units.Rows.Cast<DataRow>().Select(r => (int?)Convert.ToInt32(r["OWNERUNIT_ID"])).OrderBy(i => i));
+            string sub = "";
+            new OWNERUNIT(Transaction).GetSubType(ref sub, top.OWNERUNIT_ID.ToString(), "", false);
+            Assert.Equal(middle.OWNERUNIT_ID + "," + leaf.OWNERUNIT_ID, sub);
 
             Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPARTSELLER (SELLER_ID, SELLER_NAME, OWNERUNIT_ID, SCANCODE_ORDER) VALUES (:P0, :P1, :P2, :P3)", 1, "Noodle Stall", top.OWNERUNIT_ID, 1);
             Execute("INSERT INTO MOBILESERVICE_PLATFORM.T_SERVERPARTSHOP (SERVERPARTSHOP_ID, PROVINCE_CODE, SELLER_ID) VALUES (:P0, :P1, :P2)", 70, "330000", 1);

@@ -529,7 +529,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
         {
             if (_SearchDataTable == null)
             {
-                _SearchDataTable = base.FillDataTable("WHERE OWNERUNIT_PID = " + ToIdLiteral(Pid));
+                _SearchDataTable = base.FillDataTable("");
             }
             string RowFilter = "OWNERUNIT_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND OWNERUNIT_NAME LIKE '" + obscureName + "'");
             DataRow[] drs = _SearchDataTable.Select(RowFilter);

@@ -117,6 +117,8 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Equal("已关联子类别，无法进行删除！", Assert.Throws<RealEstateException>(() => parent.Delete()).Message);
             Assert.Equal("已关联子类别，无法进行删除！", Assert.Throws<RealEstateException>(() => parent.Delete(parent.SHOPDEFINEDTYPE_ID)).Message);
             Assert.Equal("已关联商品信息，无法进行删除！", Assert.Throws<RealEstateException>(() => child.Delete()).Message);
+            Assert.Equal("已关联商品信息，无法进行删除！", Assert.Throws<RealEstateException>(() => child.Delete(child.SHOPDEFINEDTYPE_ID)).Message);
+            juice.Delete(juice.COMMODITY_ID);
             child.Delete(child.SHOPDEFINEDTYPE_ID);
             parent.Delete();
             Assert.Equal(0, parent.GetCount(""));

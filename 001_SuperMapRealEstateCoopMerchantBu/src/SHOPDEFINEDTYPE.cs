@@ -161,12 +161,14 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
         }
 
         /// <summary>
-        /// This overload checks only for child categories of keyValue before deleting.
+        /// This overload checks for child categories and products of keyValue before deleting.
         /// </summary>
         public override void Delete(ValueType keyValue)
         {
             if (this.GetCount("WHERE SHOPDEFINEDTYPE_PID = " + keyValue) > 0)
                 throw new RealEstateException("已关联子类别，无法进行删除！");
+            if (new COMMODITY(this.Transaction).GetCount("WHERE SHOPDEFINEDTYPE_ID = " + keyValue) > 0)
+                throw new RealEstateException("已关联商品信息，无法进行删除！");
             base.Delete(keyValue);
         }
     }

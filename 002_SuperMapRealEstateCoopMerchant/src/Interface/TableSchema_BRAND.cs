@@ -43,7 +43,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Interface
         /// <summary>
         /// 品牌分类（1000：经营品牌；2000：商城品牌）（BRAND_CATEGORY，int，10，0）【默认值1000】
         /// </summary>
-        public const string BRAND_CATEGORY = "BRAND_CATEGORY ";
+        public const string BRAND_CATEGORY = "BRAND_CATEGORY";
         /// <summary>
         /// 行业（BRAND_INDUSTRY，varchar，200）
         /// </summary>

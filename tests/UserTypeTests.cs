@@ -58,7 +58,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
 
             DataTable all = type.GetBindingDataSource("", "");
             Assert.Equal(new[] { "Food", "Gifts" }, type.GetBindingDataSource(all, "-1", "", true).Rows.Cast<DataRow>().Select(r => r["USERDEFINEDTYPE_NAME"]));
-            Assert.Equal("Old Rice", Assert.Single(type.GetBindingDataSource(all, food.USERDEFINEDTYPE_ID.ToString(), "").Rows.Cast<DataRow>())["USERDEFINEDTYPE_NAME"]);
+            Assert.Equal(new[] { "Noodles", "Old Rice" }, type.GetBindingDataSource(all, food.USERDEFINEDTYPE_ID.ToString(), "").Rows.Cast<DataRow>().Select(r => r["USERDEFINEDTYPE_NAME"].ToString()).OrderBy(n => n));
             string sub = "";
             type.GetSubType(ref sub, food.USERDEFINEDTYPE_ID.ToString(), "", false);
             Assert.Equal(2, sub.Split(',').Length);

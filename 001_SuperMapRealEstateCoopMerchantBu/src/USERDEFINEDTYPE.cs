@@ -653,8 +653,8 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             table.Rows.Clear();
             string filterExpression = string.Empty;
             filterExpression = filterExpression + (string.IsNullOrEmpty(pid) ? "1=1" : ("USERDEFINEDTYPE_PID = " + pid));
-            filterExpression = filterExpression + (string.IsNullOrEmpty(obscureName) ? "" : (" AND USERDEFINEDTYPE_NAME like '%" + obscureName + "%'"));
-            filterExpression = filterExpression + (JudgeValid ? " AND USERDEFINEDTYPE_STATE = 1" : " AND USERDEFINEDTYPE_STATE = 0");
+            filterExpression = filterExpression + (string.IsNullOrEmpty(obscureName) ? "" : (" AND USERDEFINEDTYPE_NAME like '%" + obscureName.Replace("'", "''") + "%'"));
+            filterExpression = filterExpression + (JudgeValid ? " AND USERDEFINEDTYPE_STATE = 1" : "");
             foreach (DataRow row in _SourceDataTable.Select(filterExpression))
             {
                 table.ImportRow(row);
@@ -688,7 +688,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             {
                 _SearchDataTable = this.GetCommodityTypeDataSource();
             }
-            string filterExpression = "USERDEFINEDTYPE_PID = " + Pid + ((obscureName == "") ? "" : (" AND USERDEFINEDTYPE_NAME LIKE '%" + obscureName + "%'"));
+            string filterExpression = "USERDEFINEDTYPE_PID = " + Pid + ((obscureName == "") ? "" : (" AND USERDEFINEDTYPE_NAME LIKE '%" + obscureName.Replace("'", "''") + "%'"));
             DataRow[] rowArray = _SearchDataTable.Select(filterExpression);
             if (rowArray.Length != 0)
             {

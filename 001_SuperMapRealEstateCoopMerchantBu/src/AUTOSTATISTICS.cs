@@ -550,7 +550,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 			}
 			// The name is used as a LIKE pattern as given, so any wildcards come from the caller.
 			string constrain = "AUTOSTATISTICS_PID = '" + Pid + "'" +
-				(obscureName == "" ? "" : " AND AUTOSTATISTICS_NAME LIKE '" + obscureName + "'");
+				(obscureName == "" ? "" : " AND AUTOSTATISTICS_NAME LIKE '" + obscureName.Replace("'", "''") + "'");
 			DataRow[] drs = _SearchDataTable.Select(constrain);
 			// A parent with no children ends this branch of the recursion.
 			if (drs.Length == 0) return;

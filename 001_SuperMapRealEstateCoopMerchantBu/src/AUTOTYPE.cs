@@ -998,7 +998,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 			{
 				_SearchDataTable = GetCommodityTypeDataSource(AUTOTYPE_TYPEID);
 			}
-			string where = "AUTOTYPE_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND AUTOTYPE_NAME LIKE '" + obscureName + "'");
+			string where = "AUTOTYPE_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND AUTOTYPE_NAME LIKE '" + obscureName.Replace("'", "''") + "'");
 			DataRow[] dataRow = _SearchDataTable.Select(where);
 			if (dataRow.Length == 0)
 			{

@@ -118,10 +118,10 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             {
                 _SearchDataTable = GetCommodityTypeDataSource(DataType, _Transaction);
             }
-            string SearchCondition = "AUTOTYPE_PID = '" + Pid + "'" + (obscureName == "" ? "" : (" AND AUTOTYPE_NAME LIKE '" + obscureName + "'"));
+            string SearchCondition = "AUTOTYPE_PID = '" + Pid + "'" + (obscureName == "" ? "" : (" AND AUTOTYPE_NAME LIKE '" + obscureName.Replace("'", "''") + "'"));
             if (DataType == "UserType")
             {
-                SearchCondition = "UserType_PID = " + Pid + (obscureName == "" ? "" : (" AND UserType_NAME LIKE '" + obscureName + "'"));
+                SearchCondition = "UserType_PID = " + Pid + (obscureName == "" ? "" : (" AND UserType_NAME LIKE '" + obscureName.Replace("'", "''") + "'"));
             }
             System.Data.DataRow[] SubCommodityArray = _SearchDataTable.Select(SearchCondition);
             if (SubCommodityArray.Length == 0)
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             if (!string.IsNullOrEmpty(typeid))
             {
                 sqlString = "UserType_ID = " + typeid
-                    + (string.IsNullOrEmpty(obscureName) ? ("") : (" and User_Name like '%" + obscureName + "%'"))
+                    + (string.IsNullOrEmpty(obscureName) ? ("") : (" and User_Name like '%" + obscureName.Replace("'", "''") + "%'"))
                     +(_Owner_ID.HasValue?" and PROVINCE_UNIT = '"+_Owner_ID+"'":"");
             }
             foreach (System.Data.DataRow dr in dtUser.Select(sqlString, "USER_INDEX,USER_ID"))
@@ -988,7 +988,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                                 rootregion.ImageUrl = "";
                                 rootregion.Expanded = false;
                                 {
-                                    foreach (System.Data.DataRow dt in dtServerpart.Select("PROVINCE_CODE = '" + row[2].ToString() + "' AND SPREGIONTYPE_ID = " + dtregion["SPREGIONTYPE_ID"]?.ToString() + (string.IsNullOrEmpty(_Statistic_Type) ? "" : (" AND STATISTIC_TYPE IN (" + _Statistic_Type + ")")) + (string.IsNullOrEmpty(obscureName) ? "" : (" AND SERVERPART_NAME LIKE '%" + obscureName + "%'")) + " AND SERVERPART_ID IN (" + row[0].ToString() + ")", "SERVERPART_INDEX,SERVERPART_CODE"))
+                                    foreach (System.Data.DataRow dt in dtServerpart.Select("PROVINCE_CODE = '" + row[2].ToString() + "' AND SPREGIONTYPE_ID = " + dtregion["SPREGIONTYPE_ID"]?.ToString() + (string.IsNullOrEmpty(_Statistic_Type) ? "" : (" AND STATISTIC_TYPE IN (" + _Statistic_Type + ")")) + (string.IsNullOrEmpty(obscureName) ? "" : (" AND SERVERPART_NAME LIKE '%" + obscureName.Replace("'", "''") + "%'")) + " AND SERVERPART_ID IN (" + row[0].ToString() + ")", "SERVERPART_INDEX,SERVERPART_CODE"))
                                     {
                                         var rootServer = new TreeNode();
                                         rootServer.Text = dt["SERVERPART_NAME"].ToString();
@@ -1098,7 +1098,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                         rootregion.ImageUrl = "";
                         rootregion.Expanded = false;
                         {
-                            foreach (System.Data.DataRow dt in allServerPart.Select("PROVINCE_CODE = '" + itempro["FIELDENUM_VALUE"].ToString() + "' AND SPREGIONTYPE_ID = " + dtregion["SPREGIONTYPE_ID"]?.ToString() + (string.IsNullOrEmpty(_Statistic_Type) ? "" : (" AND STATISTIC_TYPE IN (" + _Statistic_Type + ")")) + (string.IsNullOrEmpty(obscureName) ? "" : (" AND SERVERPART_NAME LIKE '%" + obscureName + "%'")) + " ","SERVERPART_INDEX,SERVERPART_CODE"))
+                            foreach (System.Data.DataRow dt in allServerPart.Select("PROVINCE_CODE = '" + itempro["FIELDENUM_VALUE"].ToString() + "' AND SPREGIONTYPE_ID = " + dtregion["SPREGIONTYPE_ID"]?.ToString() + (string.IsNullOrEmpty(_Statistic_Type) ? "" : (" AND STATISTIC_TYPE IN (" + _Statistic_Type + ")")) + (string.IsNullOrEmpty(obscureName) ? "" : (" AND SERVERPART_NAME LIKE '%" + obscureName.Replace("'", "''") + "%'")) + " ","SERVERPART_INDEX,SERVERPART_CODE"))
                             {
                                 var rootServer = new TreeNode();
                                 rootServer.Text = dt["SERVERPART_NAME"].ToString();
@@ -2513,7 +2513,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             {
                 _SearchDataTable = GetFieldEnumDataSource(FieldExplain_Field, _Transaction);
             }
-            string SearchCondition = "FIELDENUM_PID = '" + Pid + "'" + (obscureName == "" ? "" : (" AND FIELDENUM_NAME LIKE '" + obscureName + "'"));
+            string SearchCondition = "FIELDENUM_PID = '" + Pid + "'" + (obscureName == "" ? "" : (" AND FIELDENUM_NAME LIKE '" + obscureName.Replace("'", "''") + "'"));
             System.Data.DataRow[] SubCommodityArray = _SearchDataTable.Select(SearchCondition);
             if (SubCommodityArray.Length == 0)
             {

@@ -531,7 +531,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             {
                 _SearchDataTable = base.FillDataTable("");
             }
-            string RowFilter = "OWNERUNIT_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND OWNERUNIT_NAME LIKE '" + obscureName + "'");
+            string RowFilter = "OWNERUNIT_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND OWNERUNIT_NAME LIKE '" + obscureName.Replace("'", "''") + "'");
             DataRow[] drs = _SearchDataTable.Select(RowFilter);
             if (drs.Length == 0)
             {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J14: commodity categories.</summary>
+    /// <summary>Commodity categories.</summary>
     public class AutoTypeTests : DatabaseTest
     {
         private AUTOTYPE Type(string name, int pid, int level, string code = null, short valid = 1, int? merchant = null, int index = 1)

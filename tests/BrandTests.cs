@@ -9,7 +9,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J12, J13: brands, statistics categories with their brands and trades.</summary>
+    /// <summary>Brands, statistics categories with their brands and trades.</summary>
     public class BrandTests : DatabaseTest
     {
         private BRAND Brand(string name, int pid, short state = 1, int? owner = null, string industry = null, int index = 1)

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J10, J11: banks, batching types and batches.</summary>
+    /// <summary>Banks, batching types and batches.</summary>
     public class CatalogTests : DatabaseTest
     {
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J17, J18: commodities and evaluation levels.</summary>
+    /// <summary>Commodities and evaluation levels.</summary>
     public class CommodityTests : DatabaseTest
     {
         [Fact]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J24, J26: dictionaries, users and user types; jurisdiction and look-ups.</summary>
+    /// <summary>Dictionaries, users and user types; jurisdiction and look-ups.</summary>
     public class DictionaryTests : DatabaseTest
     {
         public DictionaryTests()

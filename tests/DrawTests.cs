@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J23: the lucky draw over the caller's awards.</summary>
+    /// <summary>The lucky draw over the caller's awards.</summary>
     public class DrawTests
     {
         /// <summary>The caller's award, as a page's lucky-draw rows would give it.</summary>

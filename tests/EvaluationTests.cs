@@ -9,7 +9,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J19–J22: merchant-evaluation trees, coupons and shop rules, cash workers, business links.</summary>
+    /// <summary>Merchant-evaluation trees, coupons and shop rules, cash workers, business links.</summary>
     public class EvaluationTests : DatabaseTest
     {
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J07–J09: co-operative merchants, suppliers and the master list of merchants.</summary>
+    /// <summary>Co-operative merchants, suppliers and the master list of merchants.</summary>
     public class MerchantTests : DatabaseTest
     {
         private readonly int Unit;

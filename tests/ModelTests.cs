@@ -4,7 +4,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J03: encrypted ids and change flags of the data contracts.</summary>
+    /// <summary>Encrypted ids and change flags of the data contracts.</summary>
     public class ModelTests
     {
         [Fact]

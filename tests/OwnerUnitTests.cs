@@ -11,7 +11,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J05: owner units.</summary>
+    /// <summary>Owner units.</summary>
     public class OwnerUnitTests : DatabaseTest
     {
         private const int Province = 330000;

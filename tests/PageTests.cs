@@ -165,7 +165,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         }
     }
 
-    /// <summary>J04: the owner-unit check of the page and user-control bases; J27: image upload; J28: address by location.</summary>
+    /// <summary>The owner-unit check of the page and user-control bases; the image upload; the address by location.</summary>
     [Collection("Database")]
     public class PageTests
     {

@@ -9,7 +9,7 @@ using Business = SuperMap.RealEstate.Coop.Merchant.Business;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J02: records of every table, through the business classes.</summary>
+    /// <summary>Records of every table, through the business classes.</summary>
     public class RecordTests : DatabaseTest
     {
         public static IEnumerable<object[]> BusinessClasses()

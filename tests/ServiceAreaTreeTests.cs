@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J25: service-area, shop, seller, type and stall trees of CommonHelper.</summary>
+    /// <summary>Service-area, shop, seller, type and stall trees of CommonHelper.</summary>
     public class ServiceAreaTreeTests : DatabaseTest
     {
         private static readonly PassportInfo User = new PassportInfo { ID = 970, ProvinceCode = "330000" };

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J06: links of users to owner units.</summary>
+    /// <summary>Links of users to owner units.</summary>
     public class UserLinkTests : DatabaseTest
     {
         private int Unit;

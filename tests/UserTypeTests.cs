@@ -9,7 +9,7 @@ using Xunit;
 
 namespace SuperMap.RealEstate.Coop.Merchant.Tests
 {
-    /// <summary>J15, J16: user-defined and shop-defined types.</summary>
+    /// <summary>User-defined and shop-defined types.</summary>
     public class UserTypeTests : DatabaseTest
     {
         private USERDEFINEDTYPE Type(string name, int pid, short state = 1, int goods = 1000, int index = 1, int? staff = null, int? owner = null)

@@ -287,7 +287,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 		public void BindingTreeView(TreeNodeCollection nodes, int AutoType_TypeID, string pid = "-1", string obscureName = "", bool withChildNodes = true, string CanUrl = "", bool IsValid = false, DataTable _DataAll = null, bool IsIndent = false, int ExpandedLevel = 99, int AutoType_Index = 0, DataTable MerchantsList = null, string CanMerchantsUrl = "", int LimitType = 0, string CodeLimit = "", int? _Owner_ID = null)
 		{
 			string str = "";
-			string str2 = "";
+			string codeLimitFilter = "";
 			if (_DataAll == null)
 			{
 				_DataAll = GetBindingDataSource(AutoType_TypeID, "", IsValid, " DESC", AutoType_Index, "", _Owner_ID);
@@ -377,23 +377,23 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 					switch (LimitType)
 					{
 						case 0:
-							str2 = " AND AUTOTYPE_CODE < '" + CodeLimit + "'";
+							codeLimitFilter = " AND AUTOTYPE_CODE < '" + CodeLimit + "'";
 							break;
 						case 1:
-							str2 = " AND AUTOTYPE_CODE <= '" + CodeLimit + "'";
+							codeLimitFilter = " AND AUTOTYPE_CODE <= '" + CodeLimit + "'";
 							break;
 						case 2:
-							str2 = " AND AUTOTYPE_CODE > '" + CodeLimit + "'";
+							codeLimitFilter = " AND AUTOTYPE_CODE > '" + CodeLimit + "'";
 							break;
 						case 3:
-							str2 = " AND AUTOTYPE_CODE >= '" + CodeLimit + "'";
+							codeLimitFilter = " AND AUTOTYPE_CODE >= '" + CodeLimit + "'";
 							break;
 						case 4:
-							str2 = " AND AUTOTYPE_CODE = '" + CodeLimit + "'";
+							codeLimitFilter = " AND AUTOTYPE_CODE = '" + CodeLimit + "'";
 							break;
 					}
 				}
-				foreach (DataRow dr in _DataAll.Select((pid == "" ? "AUTOTYPE_PID = -1" : "AUTOTYPE_PID = " + pid) + (pid == "-1" ? str2 : ""), "AUTOTYPE_INDEX,AUTOTYPE_CODE"))
+				foreach (DataRow dr in _DataAll.Select((pid == "" ? "AUTOTYPE_PID = -1" : "AUTOTYPE_PID = " + pid) + (pid == "-1" ? codeLimitFilter : ""), "AUTOTYPE_INDEX,AUTOTYPE_CODE"))
 				{
 					str = str == "" ? (dr["AUTOTYPE_LEVEL"]).ToString() : str;
 					TreeNode cTreeNode = new TreeNode();

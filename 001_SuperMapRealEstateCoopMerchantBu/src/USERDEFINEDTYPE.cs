@@ -120,7 +120,6 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
         {
             foreach (DataRow row in _DataTable.Select("USERDEFINEDTYPE_PID = " + pid))
             {
-                bool flag = disabled;
                 SuperMap.RealEstate.Web.UI.WebControls.ListItemEx item = new SuperMap.RealEstate.Web.UI.WebControls.ListItemEx {
                     Value = row["USERDEFINEDTYPE_ID"].ToString(),
                     Text = row["USERDEFINEDTYPE_NAME"].ToString(),
@@ -141,14 +140,14 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                 else if (EnabledSelect)
                 {
                     items.Add(item);
-                    this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, flag, false, EnabledSelect, ChildDataTable);
+                    this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, disabled, false, EnabledSelect, ChildDataTable);
                 }
                 else if (!bShow)
                 {
                     items.Add(item);
                     if (level < 1)
                     {
-                        this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, flag, false, EnabledSelect, ChildDataTable);
+                        this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, disabled, false, EnabledSelect, ChildDataTable);
                     }
                 }
                 else
@@ -162,56 +161,55 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                         item.Enabled = false;
                     }
                     items.Add(item);
-                    this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, flag, true, EnabledSelect, ChildDataTable);
+                    this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, disabled, true, EnabledSelect, ChildDataTable);
                 }
             }
             if (_DataTable.Select("USERDEFINEDTYPE_PID = " + pid).Length < 1)
             {
                 foreach (DataRow row in ChildDataTable.Select("USERDEFINEDTYPE_PID = " + pid))
                 {
-                    bool flag2 = disabled;
-                    SuperMap.RealEstate.Web.UI.WebControls.ListItemEx item2 = new SuperMap.RealEstate.Web.UI.WebControls.ListItemEx {
+                    SuperMap.RealEstate.Web.UI.WebControls.ListItemEx item = new SuperMap.RealEstate.Web.UI.WebControls.ListItemEx {
                         Value = row["USERDEFINEDTYPE_ID"].ToString(),
                         Text = row["USERDEFINEDTYPE_NAME"].ToString(),
                         Level = level
                     };
                     if (row["USERDEFINEDTYPE_STATE"].ToString() == "1")
                     {
-                        item2.Enabled = true;
+                        item.Enabled = true;
                     }
                     else
                     {
-                        item2.Enabled = false;
+                        item.Enabled = false;
                     }
                     if (row["USERDEFINEDTYPE_ID"].ToString() == disabledValue)
                     {
-                        item2.Enabled = false;
+                        item.Enabled = false;
                     }
                     if (EnabledSelect)
                     {
-                        items.Add(item2);
-                        this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, flag2, false, EnabledSelect, ChildDataTable);
+                        items.Add(item);
+                        this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, disabled, false, EnabledSelect, ChildDataTable);
                     }
                     else if (!bShow)
                     {
-                        items.Add(item2);
+                        items.Add(item);
                         if (level < 1)
                         {
-                            this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, flag2, false, EnabledSelect, ChildDataTable);
+                            this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, disabled, false, EnabledSelect, ChildDataTable);
                         }
                     }
                     else
                     {
                         if (level == 2)
                         {
-                            item2.Enabled = true;
+                            item.Enabled = true;
                         }
                         else
                         {
-                            item2.Enabled = false;
+                            item.Enabled = false;
                         }
-                        items.Add(item2);
-                        this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, flag2, true, EnabledSelect, ChildDataTable);
+                        items.Add(item);
+                        this.BindingDropDownList(_DataTable, row["USERDEFINEDTYPE_ID"].ToString(), items, disabledValue, level + 1, disabled, true, EnabledSelect, ChildDataTable);
                     }
                 }
             }
@@ -265,12 +263,12 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             {
                 TreeNode child = new TreeNode();
                 DictionaryHelper.GetFieldEnumName("BUSINESSTYPE", row["BUSINESSTYPE"].ToString(), base.Transaction, ',');
-                string str = row["USERDEFINEDTYPE_NAME"].ToString() + ((row["USERDEFINEDTYPE_STATE"].ToString() == "0") ? "[<a style=\"color:Red\">无效</a>]" : "");
+                string text = row["USERDEFINEDTYPE_NAME"].ToString() + ((row["USERDEFINEDTYPE_STATE"].ToString() == "0") ? "[<a style=\"color:Red\">无效</a>]" : "");
                 if (row["SCANCODE_ORDER"].ToString() == "0")
                 {
-                    str += "<span style=\"color:Red\">【已下架】</span>";
+                    text += "<span style=\"color:Red\">【已下架】</span>";
                 }
-                child.Text = str;
+                child.Text = text;
                 if (NodeUrl != "")
                 {
                     string uRL = NodeUrl + "?ID=" + row["USERDEFINEDTYPE_ID"].ToEncrypt() + "&USERDEFINEDTYPE_PID=" + row["USERDEFINEDTYPE_PID"].ToEncrypt() + "&OWNERUNIT_ID=" + row["OWNERUNIT_ID"].ToEncrypt() + NodeUrlParam;
@@ -330,12 +328,12 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             {
                 TreeNode child = new TreeNode();
                 DictionaryHelper.GetFieldEnumName("BUSINESSTYPE", row["BUSINESSTYPE"].ToString(), base.Transaction, ',');
-                string str = row["USERDEFINEDTYPE_NAME"].ToString() + ((row["USERDEFINEDTYPE_STATE"].ToString() == "0") ? "[<a style=\"color:Red\">无效</a>]" : "");
+                string text = row["USERDEFINEDTYPE_NAME"].ToString() + ((row["USERDEFINEDTYPE_STATE"].ToString() == "0") ? "[<a style=\"color:Red\">无效</a>]" : "");
                 if (row["SCANCODE_ORDER"].ToString() == "0")
                 {
-                    str += "<span style=\"color:Red\">【已下架】</span>";
+                    text += "<span style=\"color:Red\">【已下架】</span>";
                 }
-                child.Text = str;
+                child.Text = text;
                 if (NodeUrl != "")
                 {
                     string uRL = NodeUrl + "?ID=" + row["USERDEFINEDTYPE_ID"].ToEncrypt() + "&USERDEFINEDTYPE_PID=" + row["USERDEFINEDTYPE_PID"].ToEncrypt() + "&OWNERUNIT_ID=" + row["OWNERUNIT_ID"].ToEncrypt() + NodeUrlParam;
@@ -395,12 +393,12 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             {
                 TreeNode child = new TreeNode();
                 DictionaryHelper.GetFieldEnumName("BUSINESSTYPE", row["BUSINESSTYPE"].ToString(), base.Transaction, ',');
-                string str = row["USERDEFINEDTYPE_NAME"].ToString() + ((row["USERDEFINEDTYPE_STATE"].ToString() == "0") ? "[<a style=\"color:Red\">无效</a>]" : "");
+                string text = row["USERDEFINEDTYPE_NAME"].ToString() + ((row["USERDEFINEDTYPE_STATE"].ToString() == "0") ? "[<a style=\"color:Red\">无效</a>]" : "");
                 if (row["SCANCODE_ORDER"].ToString() == "0")
                 {
-                    str += "<span style=\"color:Red\">【已下架】</span>";
+                    text += "<span style=\"color:Red\">【已下架】</span>";
                 }
-                child.Text = str;
+                child.Text = text;
                 if (NodeUrl != "")
                 {
                     string uRL = NodeUrl + "?ID=" + row["USERDEFINEDTYPE_ID"].ToEncrypt() + "&USERDEFINEDTYPE_PID=" + row["USERDEFINEDTYPE_PID"].ToEncrypt() + "&OWNERUNIT_ID=" + row["OWNERUNIT_ID"].ToEncrypt() + NodeUrlParam;
@@ -479,171 +477,171 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 
         public DataTable GetBindingDataSource(string pid, string obscureName, bool JudgeValid = false, int USER_ID = 0, bool IsShieldType = false, string GOODSTYPE = "", string Serverpartshop_IDS = "", string MERCHANTS_IDS = "", int STAFF_ID = 0, int OWNERUNIT_ID = 0)
         {
-            string str = string.IsNullOrEmpty(pid) ? " 1 = 1 " : (" USERDEFINEDTYPE_PID = " + pid);
-            string str2 = string.IsNullOrEmpty(obscureName) ? "" : ("AND USERDEFINEDTYPE_NAME like '%" + obscureName.Replace("'", "''") + "%'");
-            string str3 = string.Empty;
-            string str4 = string.Empty;
-            string str5 = string.Empty;
+            string pidFilter = string.IsNullOrEmpty(pid) ? " 1 = 1 " : (" USERDEFINEDTYPE_PID = " + pid);
+            string nameFilter = string.IsNullOrEmpty(obscureName) ? "" : ("AND USERDEFINEDTYPE_NAME like '%" + obscureName.Replace("'", "''") + "%'");
+            string stateFilter = string.Empty;
+            string shieldFilter = string.Empty;
+            string scopeFilter = string.Empty;
             string format = "SELECT * from T_USERDEFINEDTYPE A where  {0} {1} {2} {3} {4} {5}";
             if (JudgeValid)
             {
-                str3 = "AND USERDEFINEDTYPE_STATE = 1";
+                stateFilter = "AND USERDEFINEDTYPE_STATE = 1";
             }
-            string str7 = (USER_ID != 0) ? (" AND EXISTS (SELECT 1 FROM COOP_MERCHANT.T_RTUSER B,COOP_MERCHANT.T_RTUSER C WHERE C.USER_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = B.USER_ID AND B.MERCHANTS_ID = C.MERCHANTS_ID)") : "";
+            string staffFilter = (USER_ID != 0) ? (" AND EXISTS (SELECT 1 FROM COOP_MERCHANT.T_RTUSER B,COOP_MERCHANT.T_RTUSER C WHERE C.USER_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = B.USER_ID AND B.MERCHANTS_ID = C.MERCHANTS_ID)") : "";
             if (!string.IsNullOrEmpty(Serverpartshop_IDS))
             {
-                str7 = str7 + string.Format(" AND (\r\n                    EXISTS (SELECT 1 FROM HIGHWAY_STORAGE.T_SERVERPARTSHOP B,COOP_MERCHANT.T_USERDEFINEDTYPE C \r\n                    WHERE A.USERDEFINEDTYPE_ID = C.USERDEFINEDTYPE_PID AND C.PROVINCE_CODE = B.PROVINCE_CODE AND\r\n                        B.PROVINCE_CODE || B.SERVERPARTSHOP_ID IN('{0}') AND\r\n                        ',' || C.SERVERPARTSHOP_ID || ',' LIKE '%,' || B.SERVERPARTSHOP_ID || ',%'))", Serverpartshop_IDS.Split(new char[] { '|' })[0].Replace("'", "''").Replace(",", "','"));
+                staffFilter = staffFilter + string.Format(" AND (\r\n                    EXISTS (SELECT 1 FROM HIGHWAY_STORAGE.T_SERVERPARTSHOP B,COOP_MERCHANT.T_USERDEFINEDTYPE C \r\n                    WHERE A.USERDEFINEDTYPE_ID = C.USERDEFINEDTYPE_PID AND C.PROVINCE_CODE = B.PROVINCE_CODE AND\r\n                        B.PROVINCE_CODE || B.SERVERPARTSHOP_ID IN('{0}') AND\r\n                        ',' || C.SERVERPARTSHOP_ID || ',' LIKE '%,' || B.SERVERPARTSHOP_ID || ',%'))", Serverpartshop_IDS.Split(new char[] { '|' })[0].Replace("'", "''").Replace(",", "','"));
             }
             if (IsShieldType)
             {
-                str4 = (USER_ID != 0) ? (" AND NOT EXISTS (SELECT 1 FROM SENDREC_STORAGE.T_COMMODITYTYPE D WHERE A.USERDEFINEDTYPE_ID = D.USERDEFINEDTYPE_ID AND D.STAFF_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = D.STAFF_ID)") : "";
+                shieldFilter = (USER_ID != 0) ? (" AND NOT EXISTS (SELECT 1 FROM SENDREC_STORAGE.T_COMMODITYTYPE D WHERE A.USERDEFINEDTYPE_ID = D.USERDEFINEDTYPE_ID AND D.STAFF_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = D.STAFF_ID)") : "";
             }
             if (!string.IsNullOrEmpty(GOODSTYPE))
             {
-                str5 = " AND GOODSTYPE IN (" + GOODSTYPE + ")";
+                scopeFilter = " AND GOODSTYPE IN (" + GOODSTYPE + ")";
             }
             if (STAFF_ID != 0)
             {
-                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE WHERE {1} AND STAFF_ID = {0} {2} {3} {4}", new object[] { STAFF_ID, str, str2, str3, str5 });
+                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE WHERE {1} AND STAFF_ID = {0} {2} {3} {4}", new object[] { STAFF_ID, pidFilter, nameFilter, stateFilter, scopeFilter });
             }
             if (!string.IsNullOrWhiteSpace(MERCHANTS_IDS))
             {
-                str5 = str5 + " AND MERCHANTS_ID IN (" + MERCHANTS_IDS + ")";
+                scopeFilter = scopeFilter + " AND MERCHANTS_ID IN (" + MERCHANTS_IDS + ")";
             }
             if (OWNERUNIT_ID != 0)
             {
-                str5 = str5 + " AND OWNERUNIT_ID =" + OWNERUNIT_ID.ToString();
+                scopeFilter = scopeFilter + " AND OWNERUNIT_ID =" + OWNERUNIT_ID.ToString();
             }
             string commandText = "SELECT DISTINCT * FROM ({0}) ORDER BY USERDEFINEDTYPE_INDEX";
-            commandText = string.Format(commandText, string.Format(format, new object[] { str, str2, str3, str7, str4, str5 }));
+            commandText = string.Format(commandText, string.Format(format, new object[] { pidFilter, nameFilter, stateFilter, staffFilter, shieldFilter, scopeFilter }));
             return base.ExecuteDataTable(commandText, null, 0, 0);
         }
 
         public DataTable GetBindingDataSourceNew(string pid, string obscureName, bool JudgeValid = false, int USER_ID = 0, bool IsShieldType = false, string GOODSTYPE = "", string Serverpartshop_IDS = "", string MERCHANTS_IDS = "", int STAFF_ID = 0, int OWNERUNIT_ID = 0)
         {
-            string str = string.IsNullOrEmpty(pid) ? "" : (" AND USERDEFINEDTYPE_PID = " + pid);
-            string str2 = string.IsNullOrEmpty(obscureName) ? "" : ("AND USERDEFINEDTYPE_NAME like '%" + obscureName.Replace("'", "''") + "%'");
-            string str3 = string.Empty;
-            string str4 = string.Empty;
-            string str5 = string.Empty;
-            string str6 = string.Empty;
+            string pidFilter = string.IsNullOrEmpty(pid) ? "" : (" AND USERDEFINEDTYPE_PID = " + pid);
+            string nameFilter = string.IsNullOrEmpty(obscureName) ? "" : ("AND USERDEFINEDTYPE_NAME like '%" + obscureName.Replace("'", "''") + "%'");
+            string stateFilter = string.Empty;
+            string shieldFilter = string.Empty;
+            string scopeFilter = string.Empty;
+            string userId = string.Empty;
             string format = "SELECT * from T_USERDEFINEDTYPE A where 1 = 1  {0} {1} {2} {3} {4} {5}";
             if (USER_ID != 0)
             {
                 format = "\r\n                    SELECT A.* FROM T_USERDEFINEDTYPE A,COOP_MERCHANT.T_RTAUTOTYPE B \r\n                    WHERE A.PROVINCE_CODE = B.PROVINCE_CODE AND B.SERVERPART_ID = A.SERVERPART_ID \r\n                        AND B.USER_ID = {3} {0} {1} {2} {4} {5}\r\n                    UNION ALL \r\n                    SELECT * FROM T_USERDEFINEDTYPE A WHERE A.STAFF_ID = {3} {0} {1} {2} {4} {5}";
-                str6 = USER_ID.ToString();
+                userId = USER_ID.ToString();
             }
             if (JudgeValid)
             {
-                str3 = "AND A.USERDEFINEDTYPE_STATE = 1";
+                stateFilter = "AND A.USERDEFINEDTYPE_STATE = 1";
             }
             if (IsShieldType)
             {
-                str4 = (USER_ID != 0) ? (" AND NOT EXISTS (SELECT 1 FROM SENDREC_STORAGE.T_COMMODITYTYPE D WHERE A.USERDEFINEDTYPE_ID = D.USERDEFINEDTYPE_ID AND D.STAFF_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = D.STAFF_ID)") : "";
+                shieldFilter = (USER_ID != 0) ? (" AND NOT EXISTS (SELECT 1 FROM SENDREC_STORAGE.T_COMMODITYTYPE D WHERE A.USERDEFINEDTYPE_ID = D.USERDEFINEDTYPE_ID AND D.STAFF_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = D.STAFF_ID)") : "";
             }
             if (!string.IsNullOrEmpty(GOODSTYPE))
             {
-                str5 = " AND A.GOODSTYPE IN (" + GOODSTYPE + ")";
+                scopeFilter = " AND A.GOODSTYPE IN (" + GOODSTYPE + ")";
             }
             if (STAFF_ID != 0)
             {
-                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE A WHERE 1 = 1 {1} AND STAFF_ID = {0} {2} {3} {4}", new object[] { STAFF_ID, str, str2, str3, str5 });
+                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE A WHERE 1 = 1 {1} AND STAFF_ID = {0} {2} {3} {4}", new object[] { STAFF_ID, pidFilter, nameFilter, stateFilter, scopeFilter });
             }
             if (!string.IsNullOrWhiteSpace(MERCHANTS_IDS))
             {
-                str5 = str5 + " AND A.MERCHANTS_ID IN (" + MERCHANTS_IDS + ")";
+                scopeFilter = scopeFilter + " AND A.MERCHANTS_ID IN (" + MERCHANTS_IDS + ")";
             }
             if (OWNERUNIT_ID != 0)
             {
-                str5 = str5 + " AND A.OWNERUNIT_ID =" + OWNERUNIT_ID.ToString();
+                scopeFilter = scopeFilter + " AND A.OWNERUNIT_ID =" + OWNERUNIT_ID.ToString();
             }
             string commandText = "SELECT DISTINCT * FROM ({0}) ORDER BY USERDEFINEDTYPE_INDEX";
-            commandText = string.Format(commandText, string.Format(format, new object[] { str, str2, str3, str6, str4, str5 }));
+            commandText = string.Format(commandText, string.Format(format, new object[] { pidFilter, nameFilter, stateFilter, userId, shieldFilter, scopeFilter }));
             return base.ExecuteDataTable(commandText, null, 0, 0);
         }
 
         public DataTable GetBindingDataSourceWarehouse(string pid, string obscureName, bool JudgeValid = false, int USER_ID = 0, bool IsShieldType = false, string GOODSTYPE = "", string Serverpartshop_IDS = "", string MERCHANTS_IDS = "", int STAFF_ID = 0, int OWNERUNIT_ID = 0)
         {
-            string str = string.IsNullOrEmpty(pid) ? "" : (" AND USERDEFINEDTYPE_PID = " + pid);
-            string str2 = string.IsNullOrEmpty(obscureName) ? "" : ("AND USERDEFINEDTYPE_NAME like '%" + obscureName.Replace("'", "''") + "%'");
-            string str3 = string.Empty;
-            string str4 = string.Empty;
-            string str5 = string.Empty;
-            string str6 = string.Empty;
+            string pidFilter = string.IsNullOrEmpty(pid) ? "" : (" AND USERDEFINEDTYPE_PID = " + pid);
+            string nameFilter = string.IsNullOrEmpty(obscureName) ? "" : ("AND USERDEFINEDTYPE_NAME like '%" + obscureName.Replace("'", "''") + "%'");
+            string stateFilter = string.Empty;
+            string shieldFilter = string.Empty;
+            string scopeFilter = string.Empty;
+            string userId = string.Empty;
             string format = "SELECT * FROM T_USERDEFINEDTYPE A WHERE 1 = 1  {0} {1} {2} {3} {4} {5}";
             if (USER_ID != 0)
             {
                 format = "\r\n                    SELECT A.* FROM \r\n                        T_USERDEFINEDTYPE A,COOP_MERCHANT.T_RTAUTOTYPE B,\r\n                        COOP_MERCHANT.T_RTUSERDEFINEDTYPE C\r\n                    WHERE B.PROVINCE_CODE = C.PROVINCE_CODE AND B.SERVERPART_ID = C.SERVERPART_ID \r\n                        AND A.USERDEFINEDTYPE_ID = C.USERDEFINEDTYPE_ID AND B.USER_ID = {3} {0} {1} {2} {4} {5}\r\n                    UNION ALL \r\n                    SELECT * FROM T_USERDEFINEDTYPE A WHERE A.STAFF_ID = {3} {0} {1} {2} {4} {5}";
-                str6 = USER_ID.ToString();
+                userId = USER_ID.ToString();
             }
             if (JudgeValid)
             {
-                str3 = "AND A.USERDEFINEDTYPE_STATE = 1";
+                stateFilter = "AND A.USERDEFINEDTYPE_STATE = 1";
             }
             if (IsShieldType)
             {
-                str4 = (USER_ID != 0) ? (" AND NOT EXISTS (SELECT 1 FROM SENDREC_STORAGE.T_COMMODITYTYPE D WHERE A.USERDEFINEDTYPE_ID = D.USERDEFINEDTYPE_ID AND D.STAFF_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = D.STAFF_ID)") : "";
+                shieldFilter = (USER_ID != 0) ? (" AND NOT EXISTS (SELECT 1 FROM SENDREC_STORAGE.T_COMMODITYTYPE D WHERE A.USERDEFINEDTYPE_ID = D.USERDEFINEDTYPE_ID AND D.STAFF_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = D.STAFF_ID)") : "";
             }
             if (!string.IsNullOrEmpty(GOODSTYPE))
             {
-                str5 = " AND A.GOODSTYPE IN (" + GOODSTYPE + ")";
+                scopeFilter = " AND A.GOODSTYPE IN (" + GOODSTYPE + ")";
             }
             if (STAFF_ID != 0)
             {
-                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE A WHERE 1 = 1 {1} AND STAFF_ID = {0} {2} {3} {4}", new object[] { STAFF_ID, str, str2, str3, str5 });
+                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE A WHERE 1 = 1 {1} AND STAFF_ID = {0} {2} {3} {4}", new object[] { STAFF_ID, pidFilter, nameFilter, stateFilter, scopeFilter });
             }
             if (!string.IsNullOrWhiteSpace(MERCHANTS_IDS))
             {
-                str5 = str5 + " AND A.MERCHANTS_ID IN (" + MERCHANTS_IDS + ")";
+                scopeFilter = scopeFilter + " AND A.MERCHANTS_ID IN (" + MERCHANTS_IDS + ")";
             }
             if (OWNERUNIT_ID != 0)
             {
-                str5 = str5 + " AND A.OWNERUNIT_ID =" + OWNERUNIT_ID.ToString();
+                scopeFilter = scopeFilter + " AND A.OWNERUNIT_ID =" + OWNERUNIT_ID.ToString();
             }
             string commandText = "SELECT DISTINCT * FROM ({0}) ORDER BY USERDEFINEDTYPE_INDEX";
-            commandText = string.Format(commandText, string.Format(format, new object[] { str, str2, str3, str6, str4, str5 }));
+            commandText = string.Format(commandText, string.Format(format, new object[] { pidFilter, nameFilter, stateFilter, userId, shieldFilter, scopeFilter }));
             return base.ExecuteDataTable(commandText, null, 0, 0);
         }
 
         public DataTable GetChildBindingDataSource(string pid, string obscureName, bool JudgeValid = false, int USER_ID = 0, bool IsShieldType = false, string GOODSTYPE = "", string Serverpartshop_IDS = "", string MERCHANTS_IDS = "", int STAFF_ID = 0, int OWNERUNIT_ID = 0)
         {
-            string str = string.IsNullOrEmpty(pid) ? " 1 = 1 " : (" USERDEFINEDTYPE_PID = " + pid);
-            string str2 = string.IsNullOrEmpty(obscureName) ? "" : ("AND USERDEFINEDTYPE_NAME like '%" + obscureName.Replace("'", "''") + "%'");
-            string str3 = string.Empty;
-            string str4 = string.Empty;
-            string str5 = string.Empty;
+            string pidFilter = string.IsNullOrEmpty(pid) ? " 1 = 1 " : (" USERDEFINEDTYPE_PID = " + pid);
+            string nameFilter = string.IsNullOrEmpty(obscureName) ? "" : ("AND USERDEFINEDTYPE_NAME like '%" + obscureName.Replace("'", "''") + "%'");
+            string stateFilter = string.Empty;
+            string shieldFilter = string.Empty;
+            string scopeFilter = string.Empty;
             string format = "SELECT * from T_USERDEFINEDTYPE A where  {0} {1} {2} {3} {4} {5}";
             if (JudgeValid)
             {
-                str3 = "AND USERDEFINEDTYPE_STATE = 1";
+                stateFilter = "AND USERDEFINEDTYPE_STATE = 1";
             }
-            string str7 = (USER_ID != 0) ? (" AND EXISTS (SELECT 1 FROM COOP_MERCHANT.T_RTUSER B,COOP_MERCHANT.T_RTUSER C WHERE C.USER_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = B.USER_ID AND B.MERCHANTS_ID = C.MERCHANTS_ID)") : "";
+            string staffFilter = (USER_ID != 0) ? (" AND EXISTS (SELECT 1 FROM COOP_MERCHANT.T_RTUSER B,COOP_MERCHANT.T_RTUSER C WHERE C.USER_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = B.USER_ID AND B.MERCHANTS_ID = C.MERCHANTS_ID)") : "";
             if (!string.IsNullOrEmpty(Serverpartshop_IDS))
             {
-                str7 = str7 + string.Format(" AND (EXISTS (SELECT 1 FROM HIGHWAY_STORAGE.T_SERVERPARTSHOP B \r\n                    WHERE A.PROVINCE_CODE = B.PROVINCE_CODE AND B.PROVINCE_CODE || B.SERVERPARTSHOP_ID IN ('{0}') AND \r\n                        ',' || A.SERVERPARTSHOP_ID || ',' LIKE '%,' || B.SERVERPARTSHOP_ID || ',%'))", Serverpartshop_IDS.Split(new char[] { '|' })[0].Replace("'", "''").Replace(",", "','"));
+                staffFilter = staffFilter + string.Format(" AND (EXISTS (SELECT 1 FROM HIGHWAY_STORAGE.T_SERVERPARTSHOP B \r\n                    WHERE A.PROVINCE_CODE = B.PROVINCE_CODE AND B.PROVINCE_CODE || B.SERVERPARTSHOP_ID IN ('{0}') AND \r\n                        ',' || A.SERVERPARTSHOP_ID || ',' LIKE '%,' || B.SERVERPARTSHOP_ID || ',%'))", Serverpartshop_IDS.Split(new char[] { '|' })[0].Replace("'", "''").Replace(",", "','"));
             }
             if (IsShieldType)
             {
-                str4 = (USER_ID != 0) ? (" AND NOT EXISTS (SELECT 1 FROM SENDREC_STORAGE.T_COMMODITYTYPE D WHERE A.USERDEFINEDTYPE_ID = D.USERDEFINEDTYPE_ID AND D.STAFF_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = D.STAFF_ID)") : "";
+                shieldFilter = (USER_ID != 0) ? (" AND NOT EXISTS (SELECT 1 FROM SENDREC_STORAGE.T_COMMODITYTYPE D WHERE A.USERDEFINEDTYPE_ID = D.USERDEFINEDTYPE_ID AND D.STAFF_ID = " + USER_ID.ToString() + " AND A.STAFF_ID = D.STAFF_ID)") : "";
             }
             if (!string.IsNullOrEmpty(GOODSTYPE))
             {
-                str5 = " AND GOODSTYPE IN (" + GOODSTYPE + ")";
+                scopeFilter = " AND GOODSTYPE IN (" + GOODSTYPE + ")";
             }
             if (STAFF_ID != 0)
             {
-                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE WHERE {1} AND STAFF_ID = {0} {2} {3} {4} ", new object[] { STAFF_ID, str, str2, str3, str5 });
+                format = format + string.Format(" UNION ALL SELECT * FROM T_USERDEFINEDTYPE WHERE {1} AND STAFF_ID = {0} {2} {3} {4} ", new object[] { STAFF_ID, pidFilter, nameFilter, stateFilter, scopeFilter });
             }
             if (!string.IsNullOrWhiteSpace(MERCHANTS_IDS))
             {
-                str5 = str5 + " AND MERCHANTS_ID IN (" + MERCHANTS_IDS + ")";
+                scopeFilter = scopeFilter + " AND MERCHANTS_ID IN (" + MERCHANTS_IDS + ")";
             }
             if (OWNERUNIT_ID != 0)
             {
-                str5 = str5 + " AND OWNERUNIT_ID =" + OWNERUNIT_ID.ToString();
+                scopeFilter = scopeFilter + " AND OWNERUNIT_ID =" + OWNERUNIT_ID.ToString();
             }
             string commandText = "SELECT DISTINCT * FROM ({0}) ORDER BY USERDEFINEDTYPE_INDEX";
-            commandText = string.Format(commandText, string.Format(format, new object[] { str, str2, str3, str7, str4, str5 }));
+            commandText = string.Format(commandText, string.Format(format, new object[] { pidFilter, nameFilter, stateFilter, staffFilter, shieldFilter, scopeFilter }));
             return base.ExecuteDataTable(commandText, null, 0, 0);
         }
 
@@ -664,16 +662,16 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 
         private string getlevelText(int level)
         {
-            string str = "";
+            string indent = "";
             for (int i = 0; i < level; i++)
             {
-                str = str + "&nbsp;&nbsp;";
+                indent = indent + "&nbsp;&nbsp;";
             }
-            if (string.IsNullOrEmpty(str))
+            if (string.IsNullOrEmpty(indent))
             {
                 return "";
             }
-            return HttpContext.Current.Server.HtmlDecode(str);
+            return HttpContext.Current.Server.HtmlDecode(indent);
         }
 
         public override bool Update()
@@ -741,8 +739,8 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                 DataTable table = base.ExecuteDataTable(commandText, null, 0, 0);
                 if ((table.Rows.Count > 0) && !string.IsNullOrEmpty(table.Rows[0][0].ToString()))
                 {
-                    string str3 = this.GetUserDefinedTypeID(table.Rows[0][0].ToString());
-                    retStr = retStr + ((str3 == "") ? "" : ("," + str3));
+                    string childIds = this.GetUserDefinedTypeID(table.Rows[0][0].ToString());
+                    retStr = retStr + ((childIds == "") ? "" : ("," + childIds));
                     return retStr;
                 }
             }

@@ -537,10 +537,8 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             {
                 return;
             }
-            DataRow dr;
-            foreach (DataRow drn in drs)
+            foreach (DataRow dr in drs)
             {
-                dr = drn;
 
                 RetString = RetString + (RetString == "" ? dr["OWNERUNIT_ID"].ToString() : "," + dr["OWNERUNIT_ID"].ToString());
                 GetSubType(ref RetString, dr["OWNERUNIT_ID"].ToString(), obscureName, isValid, _SearchDataTable);

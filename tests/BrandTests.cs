@@ -39,9 +39,10 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Equal(2, brand.GetBindingDataSource("").Rows.Count);
             Assert.Single(brand.GetBindingDataSource("", "", true).Rows.Cast<DataRow>());
             Assert.Equal("Local Tea", Assert.Single(brand.GetBindingDataSource("", "", false, 5, 330000).Rows.Cast<DataRow>())["BRAND_NAME"]);
-            Assert.Single(brand.GetBindingDataSource(brand.GetBindingDataSource(""), "", "Nood", false).Rows.Cast<DataRow>());
-            Assert.Equal(2, brand.GetBindingDataSource(brand.GetBindingDataSource(""), "", "", false).Rows.Count);
-            Assert.Empty(brand.GetBindingDataSource(brand.GetBindingDataSource(""), "", "O'Neil", false).Rows.Cast<DataRow>());
+            DataTable unowned = brand.GetBindingDataSource("");
+            Assert.Single(brand.GetBindingDataSource(unowned, "", "Nood", false).Rows.Cast<DataRow>());
+            Assert.Equal(2, brand.GetBindingDataSource(unowned, "", "", false).Rows.Count);
+            Assert.Empty(brand.GetBindingDataSource(unowned, "", "O'Neil", false).Rows.Cast<DataRow>());
 
             TreeNodeCollection nodes = new TreeNodeCollection();
             brand.BindingTreeView("-1", nodes, "", true, "", "Brand.aspx");

@@ -539,7 +539,6 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
             }
             foreach (DataRow dr in drs)
             {
-
                 RetString = RetString + (RetString == "" ? dr["OWNERUNIT_ID"].ToString() : "," + dr["OWNERUNIT_ID"].ToString());
                 GetSubType(ref RetString, dr["OWNERUNIT_ID"].ToString(), obscureName, isValid, _SearchDataTable);
             }

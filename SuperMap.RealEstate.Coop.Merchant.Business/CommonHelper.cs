@@ -1977,7 +1977,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                                     nameList.Add(dr["SHOPSHORTNAME"].ToString());
                                     if (IsShowRegion)
                                     {
-                                        System.Data.DataRow[] drMachine = dtStalls.Select("SHOPSHORTNAME = '" + dr["SHOPSHORTNAME"].ToString() + "'");
+                                        System.Data.DataRow[] drMachine = dtStalls.Select("SERVERPART_ID = '" + dt["SERVERPART_ID"].ToString() + "' AND SHOPSHORTNAME = '" + dr["SHOPSHORTNAME"].ToString() + "'");
                                         for (int i = 0; i < drMachine.Length; i++)
                                         {
                                             string reg = drMachine[i]["SHOPCODE"].ToString().Substring(1, 1);
@@ -2208,6 +2208,10 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
         {
             string fileExtension = System.IO.Path.GetExtension(file.FileName)
                                                         .ToLower();   //文件后缀名 
+            if (!new[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }.Contains(fileExtension))
+            {
+                throw new Exception("只允许上传图片文件！");
+            }
 
             try
             {
@@ -2236,10 +2240,10 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                 if (tableName == "MOBILESERVICE_PLATFORM.T_SERVERPARTSHOP")
                 {
                     String ShopSql = string.Format(@"SELECT SERVERPARTSHOP_ID FROM MOBILESERVICE_PLATFORM.T_SERVERPARTSHOP 
-                        WHERE SERVERPART_ID = {0} AND  PROVINCE_CODE='{1}' AND SHOPSHORTNAME='{2}' AND 
-                            SERVERPARTSHOP_ID <> {3}", serverPartId, (provinceCode ?? "").Replace("'", "''"), (shopShortName ?? "").Replace("'", "''"), shopId);
+                        WHERE SERVERPART_ID = :SERVERPART_ID AND  PROVINCE_CODE='{0}' AND SHOPSHORTNAME='{1}' AND 
+                            SERVERPARTSHOP_ID <> :SERVERPARTSHOP_ID", (provinceCode ?? "").Replace("'", "''"), (shopShortName ?? "").Replace("'", "''"));
                     SERVERPARTSHOP SERVERPARTSHOP = new SERVERPARTSHOP(Transaction);
-                    System.Data.DataTable dtServerPartShop=SERVERPARTSHOP.ExecuteDataTable(ShopSql);
+                    System.Data.DataTable dtServerPartShop=SERVERPARTSHOP.ExecuteDataTable(ShopSql, new Dictionary<string, object> { { "SERVERPART_ID", serverPartId }, { "SERVERPARTSHOP_ID", shopId } });
                     if (dtServerPartShop.Rows.Count > 0)
                     {
                         shopTableId = provinceCode + dtServerPartShop.Rows[0]["SERVERPARTSHOP_ID"];
@@ -2327,9 +2331,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                 }
                 #endregion
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ex = ex != null ? ex.InnerException : ex;
+                throw;
             }
         }
         #endregion

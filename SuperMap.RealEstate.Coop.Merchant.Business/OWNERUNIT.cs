@@ -312,7 +312,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                         break;
                     case "SuppLierEvaluation":
                         SUPPLIER supplierEva = new SUPPLIER(Transaction);
-                        supplierEva.BindingTypeTreeView(node.ChildNodes, ((int)(RealEstate.Coop.Merchant.BasicSetting.MERCHANTTYPE.供应方)).ToString(), dr["OWNERUNIT_ID"].TryParseToInt(), dr["PROVINCE_CODE"].TryParseToInt(), "-1", "", true, "SUPPLIEREVALUATIONList.aspx", false, null, null, false);
+                        supplierEva.BindingTypeTreeView(node.ChildNodes, ((int)(RealEstate.Coop.Merchant.BasicSetting.MERCHANTTYPE.供应方)).ToString(), dr["OWNERUNIT_ID"].TryParseToInt(), dr["PROVINCE_CODE"].TryParseToInt(), "-1", "", true, "SUPPLIEREVALUATIONList.aspx", false, null, null, false, ID_Encrypt);
 
                         foreach (SUPPLIER supplier in supplierEva.FillCollection($"WHERE OWNERUNIT_ID = {dr["OWNERUNIT_ID"].ToString()} AND MERCHANTTYPE_ID IS NULL AND SUPPLIER_STATE = 1 ORDER BY SUPPLIER_NAME"))
                         {

@@ -207,7 +207,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                 node.Expanded = true;
                 BindingTypeTreeView(node.ChildNodes,"4000", Convert.ToInt32(drTemp["OWNERUNIT_ID"].ToString()), 
                     Convert.ToInt32(drTemp["PROVINCE_CODE"].ToString()), 
-                    pid, obscureName, withChildNodes, NodeUrl, false
+                    pid, obscureName, withChildNodes, NodeUrl, false, ID_Encrypt: ID_Encrypt
                     );
 
                 #region Supplier
@@ -236,7 +236,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
         /// </summary>
         /// <param name="nodes"></param>
         /// <param name="pid">树根结点编号</param>
-        public void BindingTypeTreeView(TreeNodeCollection nodes, string AutoType_TypeID, int? _Owner_ID, int? _Province_code, string pid = "-1", string obscureName = "", bool withChildNodes = true, string CanUrl = "", bool IsValid = false, DataTable _DataAll = null, DataTable SupplierTable = null,bool IsIndent = false)
+        public void BindingTypeTreeView(TreeNodeCollection nodes, string AutoType_TypeID, int? _Owner_ID, int? _Province_code, string pid = "-1", string obscureName = "", bool withChildNodes = true, string CanUrl = "", bool IsValid = false, DataTable _DataAll = null, DataTable SupplierTable = null,bool IsIndent = false, string ID_Encrypt = "")
         {
             // The type and vendor tables are loaded once for the owner unit and province. They are
             // then passed to every recursive call.
@@ -279,14 +279,14 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                 tNode.ImageUrl = "/Portal/Icons/ObjectType.png";
                 if (CanUrl != "")
                 {
-                    tNode.NavigateUrl = SuperMap.RealEstate.Web.Utility.UriHelper.AddRequestToUrl(CanUrl + "?AUTOSTATISTICS_ID=" + tNode.Value.ToEncrypt() + "&ID=" + _Owner_ID.ToEncrypt(), "Module_ID", "1234");
+                    tNode.NavigateUrl = SuperMap.RealEstate.Web.Utility.UriHelper.AddRequestToUrl(CanUrl + "?AUTOSTATISTICS_ID=" + tNode.Value.ToEncrypt() + "&ID=" + _Owner_ID.ToEncrypt(), "Module_ID", ID_Encrypt);
                 }
                 tNode.Expanded = true;
                 // When a name filter is given, children are always built, even if withChildNodes
                 // is false.
                 if (!string.IsNullOrEmpty(obscureName) | withChildNodes)
                 {
-                    BindingTypeTreeView(tNode.ChildNodes,AutoType_TypeID, _Owner_ID, _Province_code, tNode.Value, obscureName, withChildNodes, CanUrl, IsValid, _DataAll,SupplierTable,IsIndent);
+                    BindingTypeTreeView(tNode.ChildNodes,AutoType_TypeID, _Owner_ID, _Province_code, tNode.Value, obscureName, withChildNodes, CanUrl, IsValid, _DataAll,SupplierTable,IsIndent, ID_Encrypt);
                 }
 
 
@@ -303,7 +303,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
 
                     if (CanUrl != "")
                     {
-                        tnSupplier.NavigateUrl = SuperMap.RealEstate.Web.Utility.UriHelper.AddRequestToUrl(CanUrl + "?SUPPLIER_ID=" + tnSupplier.Value.ToEncrypt() + "&ID=" + _Owner_ID.ToEncrypt(), "Module_ID", "1234");
+                        tnSupplier.NavigateUrl = SuperMap.RealEstate.Web.Utility.UriHelper.AddRequestToUrl(CanUrl + "?SUPPLIER_ID=" + tnSupplier.Value.ToEncrypt() + "&ID=" + _Owner_ID.ToEncrypt(), "Module_ID", ID_Encrypt);
                     }
 
                     tnSupplier.ImageToolTip = "SUPPLIER";
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Business
                         tnSupplierX.Value = rowX["SUPPLIER_ID"].ToString();
                         if (CanUrl != "")
                         {
-                            tnSupplierX.NavigateUrl = SuperMap.RealEstate.Web.Utility.UriHelper.AddRequestToUrl(CanUrl + "?SUPPLIER_ID=" + tnSupplierX.Value.ToEncrypt() + "&ID=" + _Owner_ID.ToEncrypt(), "Module_ID", "1234");
+                            tnSupplierX.NavigateUrl = SuperMap.RealEstate.Web.Utility.UriHelper.AddRequestToUrl(CanUrl + "?SUPPLIER_ID=" + tnSupplierX.Value.ToEncrypt() + "&ID=" + _Owner_ID.ToEncrypt(), "Module_ID", ID_Encrypt);
                         }
                         tnSupplierX.ImageToolTip = "SUPPLIER";
                         tnSupplierX.ImageUrl = "";

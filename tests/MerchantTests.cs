@@ -103,10 +103,13 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Equal(new[] { "Green Field", "Loose Farm" }, items.Select(i => i.Text).OrderBy(t => t));
 
             TreeNodeCollection nodes = new TreeNodeCollection();
-            new SUPPLIER(Transaction).BindingTreeView("-1", nodes, "", true, new PassportInfo { ID = 701 }, "");
+            new SUPPLIER(Transaction).BindingTreeView("-1", nodes, "", true, new PassportInfo { ID = 701 }, "M9", NodeUrl: "Supplier.aspx");
             TreeNode owner = Assert.Single(nodes.Cast<TreeNode>());
             Assert.Equal(new[] { "Vegetables", "Loose Farm" }, owner.ChildNodes.Cast<TreeNode>().Select(n => n.Text));
-            Assert.Equal("Green Field", Assert.Single(owner.ChildNodes[0].ChildNodes.Cast<TreeNode>()).Text);
+            TreeNode supplierNode = Assert.Single(owner.ChildNodes[0].ChildNodes.Cast<TreeNode>());
+            Assert.Equal("Green Field", supplierNode.Text);
+            Assert.EndsWith("&Module_ID=M9", owner.ChildNodes[0].NavigateUrl);
+            Assert.EndsWith("&Module_ID=M9", supplierNode.NavigateUrl);
 
             typed.SUPPLIER_NAME = "Green Field Ltd";
             Assert.True(typed.Update());

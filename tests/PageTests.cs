@@ -56,8 +56,10 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         private class Request : SimpleWorkerRequest
         {
             public readonly ManualResetEvent Done = new ManualResetEvent(false);
+            public int Status;
             public Request(string page, TextWriter output) : base(page, "", output) { }
             public override void EndOfRequest() { Done.Set(); }
+            public override void SendStatus(int statusCode, string statusDescription) { Status = statusCode; }
         }
 
         /// <summary>A form posting one file, as a browser sends it.</summary>
@@ -91,17 +93,18 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         }
 
         /// <summary>
-        /// Posts an image to Upload.aspx twice; gives for each post the number of IMAGE rows of
-        /// commodity 42, the saved path, the bytes of the file saved under the site and the URL.
+        /// Posts a file (an image, unless named otherwise) to Upload.aspx twice; gives for each post the
+        /// number of IMAGE rows of commodity 42, the saved path, the bytes of the file saved under the
+        /// site, the URL and the response's status.
         /// </summary>
-        public string[] Upload(string connectionString)
+        public string[] Upload(string connectionString, string fileName = "shelf.PNG")
         {
             List<string> result = new List<string>();
             using (_transaction = new Transaction(connectionString))
             {
                 foreach (byte[] content in new[] { new byte[] { 1, 2, 3 }, new byte[] { 4, 5 } })
                 {
-                    Request request = new PostRequest("Upload.aspx", new StringWriter(), "shelf.PNG", content);
+                    Request request = new PostRequest("Upload.aspx", new StringWriter(), fileName, content);
                     HttpRuntime.ProcessRequest(request);
                     request.Done.WaitOne(TimeSpan.FromSeconds(30));
                     List<IMAGE> images = new IMAGE(_transaction).FillCollection("WHERE TABLE_ID = :P0", DatabaseTest.Parameters(42));
@@ -111,6 +114,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
                     result.Add(path);
                     result.Add(File.Exists(file) ? string.Join(",", File.ReadAllBytes(file)) : "");
                     result.Add(images.Count == 0 ? "" : images[0].IMAGE_URL);
+                    result.Add(request.Status.ToString());
                     Thread.Sleep(5);
                 }
             }
@@ -211,9 +215,26 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
             Assert.Matches("^/UploadImageDir/Goods/42/[0-9_]+\\.png$", result[1]);
             Assert.Equal("1,2,3", result[2]);
             Assert.Equal("http://127.0.0.1" + result[1], result[3]);
-            Assert.Equal("1", result[4]);
-            Assert.NotEqual(result[1], result[5]);
-            Assert.Equal("4,5", result[6]);
+            Assert.Equal("200", result[4]);
+            Assert.Equal("1", result[5]);
+            Assert.NotEqual(result[1], result[6]);
+            Assert.Equal("4,5", result[7]);
+        }
+
+        [Fact]
+        public void UploadThatIsNoImageOrCannotBeSavedFails()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "coop_merchant_site", "UploadImageDir", "Goods", "42");
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            string[] result = Host.Upload(DatabaseTest.ConnectionString, "shelf.aspx");
+            Assert.Equal(new[] { "0", "", "", "", "500" }, result.Take(5));
+            Assert.False(Directory.Exists(folder));
+
+            Directory.CreateDirectory(Path.GetDirectoryName(folder));
+            File.WriteAllText(folder, "");
+            try { result = Host.Upload(DatabaseTest.ConnectionString); }
+            finally { File.Delete(folder); }
+            Assert.Equal(new[] { "0", "500" }, new[] { result[0], result[4] });
         }
 
         [Fact]

@@ -129,9 +129,13 @@ namespace SuperMap.RealEstate.Coop.Merchant.Tests
         public void StallTreesAndTheLinkedServiceAreas()
         {
             TreeView stalls = new TreeView();
+            Execute("INSERT INTO HIGHWAY_SELLDATA.T_MACHINELIST (PROVINCE_CODE, SERVERPART_ID, SERVERPART_NAME, SHOPSHORTNAME, MACHINECODE, SERVERPARTSHOP_ID, SHOPCODE, MACHINELIST_INDEX) " +
+                "VALUES (:P0, :P1, :P2, :P3, :P4, :P5, :P6, :P7)", 330000, 8, "Jinhua", "Tea", "M2", 80, "02", 1);
             CommonHelper.BingingStallsTree(stalls, User, Transaction);
             Assert.Contains("Lishui", Texts(stalls));
-            Assert.Contains("Tea", Texts(stalls));
+            TreeNode tea = All(stalls.Nodes).Single(n => n.Target == "SHOPSHORTNAME");
+            Assert.Equal("Tea", tea.Text);
+            Assert.Equal(new[] { "M1" }, tea.ChildNodes.Cast<TreeNode>().Select(n => n.Value));
 
             TreeView stallsNew = new TreeView();
             decimal regions = 0;
